@@ -14,7 +14,7 @@ if ! pgrep -x cupsd >/dev/null; then
     mkdir -p /run/cups && cupsd
 fi
 for i in $(seq 1 50); do
-    [ -e "/tmp/.X11-unix/X${DISPLAY#:}" ] && lpstat -r 2>/dev/null | grep -q "is running" && break
+    [ -e "/tmp/.X11-unix/X${DISPLAY#:}" ] && [ -S /run/pcscd/pcscd.comm ] && lpstat -r 2>/dev/null | grep -q "is running" && break
     sleep 0.2
 done
 if ! lpstat -p PDF >/dev/null 2>&1; then

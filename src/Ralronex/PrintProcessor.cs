@@ -40,7 +40,7 @@ namespace Ralronex
                 }
                 PrinterName = dialog.PrinterSettings.PrinterName;
             }
-            if (PrinterName != null)
+            if (!String.IsNullOrEmpty(PrinterName))
             {
                 PrntDoc.PrinterSettings.PrinterName = PrinterName;
             }

@@ -129,6 +129,8 @@ namespace Ralronex.Tests
             var started = DateTime.Now.AddSeconds(-1);
             Ui.Run(() =>
             {
+                // What a start that printed nothing leaves: the default printer is used.
+                Settings.Default.PrinterName = "";
                 using (var form = Ui.Read(Ui.OlReader))
                 {
                     var print = Ui.Find<Button>(form, "buttonPrint");
