@@ -3,12 +3,15 @@
 # an X display (Xvfb), pcscd with the virtual readers of vsmartcard-vpcd, and cupsd with the
 # cups-pdf queue "PDF" as the default printer. Source it (". scripts/services.sh"), so that
 # DISPLAY stays set for what runs next.
+# A display counts as running while the process in its lock file lives; a stopped machine can
+# leave the lock and the socket behind, and those are removed before Xvfb starts again.
 export DISPLAY="${DISPLAY:-:99}"
-if [ ! -e "/tmp/.X11-unix/X${DISPLAY#:}" ]; then
+if ! kill -0 "$(tr -d ' ' < "/tmp/.X${DISPLAY#:}-lock" 2>/dev/null)" 2>/dev/null; then
+    rm -f "/tmp/.X${DISPLAY#:}-lock" "/tmp/.X11-unix/X${DISPLAY#:}"
     Xvfb "$DISPLAY" -screen 0 1280x1024x24 >/dev/null 2>&1 &
 fi
 if ! pgrep -x pcscd >/dev/null; then
-    mkdir -p /run/pcscd && pcscd
+    mkdir -p /run/pcscd && rm -f /run/pcscd/pcscd.comm && pcscd
 fi
 if ! pgrep -x cupsd >/dev/null; then
     mkdir -p /run/cups && cupsd
