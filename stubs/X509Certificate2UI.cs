@@ -35,9 +35,9 @@ namespace System.Security.Cryptography.X509Certificates
                 form.MaximizeBox = false;
                 form.ShowInTaskbar = false;
                 form.AcceptButton = buttonOK;
-                form.ActiveControl = buttonOK;
                 form.Controls.Add(textBox);
                 form.Controls.Add(buttonOK);
+                form.ActiveControl = buttonOK;
                 form.ShowDialog(Control.FromHandle(hwndParent));
             }
         }

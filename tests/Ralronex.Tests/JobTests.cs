@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Ralronex.Properties;
@@ -107,6 +108,48 @@ namespace Ralronex.Tests
                     Assert.Equal("NIJE VERIFIKOVAN", details.labelVerificationResult.Text);
                 }
             });
+        }
+
+        [Fact]
+        public void Verification_of_a_trusted_signer_shows_its_certificate_on_a_click()
+        {
+            var cards = Ui.CopyCards();
+            var signer = new X509Certificate2(Path.Combine(cards, Ui.OlReader, "Signer.cer"));
+            var trust = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            trust.Open(OpenFlags.ReadWrite);
+            trust.Add(signer);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (var form = Ui.Read(Ui.OlReader))
+                    {
+                        var details = (OLDetails)form.BasicDetails;
+                        Assert.Equal(Ui.Centre(Resources.Block_status_ok), Ui.Centre(details.buttonPhotoVerificationResult.Image));
+                        Assert.Equal("VERIFIKOVAN", details.labelVerificationResult.Text);
+
+                        string shown = null;
+                        EventHandler accept = (sender, e) =>
+                        {
+                            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == "Sertifikat");
+                            if (dialog != null && shown == null)
+                            {
+                                shown = dialog.Controls.OfType<TextBox>().Single().Text;
+                                ((Button)dialog.AcceptButton).PerformClick();
+                            }
+                        };
+                        Application.Idle += accept;
+                        details.buttonPhotoVerificationResult.PerformClick();
+                        Application.Idle -= accept;
+                        Assert.Contains(signer.Subject, shown);
+                    }
+                });
+            }
+            finally
+            {
+                trust.Remove(signer);
+                trust.Close();
+            }
         }
 
         /// <summary>
