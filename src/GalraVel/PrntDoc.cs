@@ -19,6 +19,13 @@ namespace GalraVel
 		}
 		private void PrntDoc_EndPrint(object sender,PrintEventArgs e)
 		{
+			// A cancelled job leaves the page routine waiting in NextPage for a page that never
+			// comes; its thread is ended before the wait handles are closed.
+			if (T.IsAlive)
+			{
+				T.Abort();
+				T.Join();
+			}
 			W1.Close();
 			W2.Close();
 		}

@@ -200,7 +200,7 @@ namespace Ralronex
         private void buttonRead_Click(object sender, EventArgs e)
         {
             var button = sender as Button;
-            if (button == null)
+            if (button == null || backgroundWorkerCardRead.IsBusy)
             {
                 return;
             }
@@ -222,6 +222,11 @@ namespace Ralronex
             // type throws and leaves the previous display untouched.
             var IsOLDocument = this.IsOLDocument(readerName);
 
+            BasicDetails?.Dispose();
+            foreach (var tabPage in tabControlData.TabPages.Cast<TabPage>().ToArray())
+            {
+                tabPage.Dispose();
+            }
             splitContainerMain.Panel1.Controls.Clear();
             tabControlData.TabPages.Clear();
 
@@ -359,81 +364,95 @@ namespace Ralronex
             if (readParams.IsOLDocument)
             {
                 var docRead = new nstwcsOL.DocReadServiceClass();
-                docRead.InitCard(readParams.ReaderName, 4);
-
-                var olAlphanumDoc = docRead.ReadOLAlphanumDocBlock();
-                splitContainerMain.Invoke(new UpdateOLAlphanumDocHandler(UpdateOLDetails), olAlphanumDoc);
-
-                var olAlphanumPersFx = docRead.ReadOLAlphanumPersFxBlock();
-                splitContainerMain.Invoke(new UpdateOLAlphanumPersFxHandler(UpdateOLDetails), olAlphanumPersFx);
-
-                var olResidenceVx = docRead.ReadOLResidenceVxBlock();
-                splitContainerMain.Invoke(new UpdateOLResidenceVxHandler(UpdateOLDetails), olResidenceVx);
-
-                var olWeaponDataVx = docRead.ReadOLWeaponDataVxBlock();
-                splitContainerMain.Invoke(new UpdateOLWeaponDataVxHandler(UpdateOLDetails), olWeaponDataVx);
-
-                var olPhoto = docRead.ReadOLPhotoBlock();
-                splitContainerMain.Invoke(new UpdateOLPhotoHandler(UpdateOLDetails), olPhoto);
-
-                // Printing is enabled once all five blocks are read, before verification starts,
-                // so a slow or failing verification does not hold up printing.
-                buttonPrint.Invoke((Action)(() => buttonPrint.Enabled = true));
-
-                ReportVerificationResults(BlockId.AlphanumDoc, () => docRead.VerifyOLAlphanumDocBlock());
-                ReportVerificationResults(BlockId.AlphanumPersFx, () => docRead.VerifyOLAlphanumPersFxBlock());
-                ReportVerificationResults(BlockId.ResidenceVx, () => docRead.VerifyOLResidenceVxBlock());
-                ReportVerificationResults(BlockId.WeaponDataVx, () => docRead.VerifyOLWeaponDataVxBlock());
-                ReportVerificationResults(BlockId.Photo, () => docRead.VerifyOLPhotoBlock());
-
-                // BasicDetails was set on the UI thread before RunWorkerAsync and has the type
-                // matching IsOLDocument.
-                var form = (OLDetails)BasicDetails;
-                form.Invoke((Action)(() =>
+                try
                 {
-                    // The document counts as verified only if every registered block has a
-                    // SignerCertificate. That is set only when verify returned and the chain
-                    // built, so any thrown verify or failed chain shows "NIJE VERIFIKOVAN".
-                    var allOk = AllButtons.All(x => x.Value.SignerCertificate != null);
-                    form.labelVerificationResult.Text = allOk ? "VERIFIKOVAN" : "NIJE VERIFIKOVAN";
-                    form.labelVerificationResult.ForeColor = allOk ? Color.Green : Color.DarkRed;
-                }));
+                    docRead.InitCard(readParams.ReaderName, 4);
+
+                    var olAlphanumDoc = docRead.ReadOLAlphanumDocBlock();
+                    splitContainerMain.Invoke(new UpdateOLAlphanumDocHandler(UpdateOLDetails), olAlphanumDoc);
+
+                    var olAlphanumPersFx = docRead.ReadOLAlphanumPersFxBlock();
+                    splitContainerMain.Invoke(new UpdateOLAlphanumPersFxHandler(UpdateOLDetails), olAlphanumPersFx);
+
+                    var olResidenceVx = docRead.ReadOLResidenceVxBlock();
+                    splitContainerMain.Invoke(new UpdateOLResidenceVxHandler(UpdateOLDetails), olResidenceVx);
+
+                    var olWeaponDataVx = docRead.ReadOLWeaponDataVxBlock();
+                    splitContainerMain.Invoke(new UpdateOLWeaponDataVxHandler(UpdateOLDetails), olWeaponDataVx);
+
+                    var olPhoto = docRead.ReadOLPhotoBlock();
+                    splitContainerMain.Invoke(new UpdateOLPhotoHandler(UpdateOLDetails), olPhoto);
+
+                    // Printing is enabled once all five blocks are read, before verification starts,
+                    // so a slow or failing verification does not hold up printing.
+                    buttonPrint.Invoke((Action)(() => buttonPrint.Enabled = true));
+
+                    ReportVerificationResults(BlockId.AlphanumDoc, () => docRead.VerifyOLAlphanumDocBlock());
+                    ReportVerificationResults(BlockId.AlphanumPersFx, () => docRead.VerifyOLAlphanumPersFxBlock());
+                    ReportVerificationResults(BlockId.ResidenceVx, () => docRead.VerifyOLResidenceVxBlock());
+                    ReportVerificationResults(BlockId.WeaponDataVx, () => docRead.VerifyOLWeaponDataVxBlock());
+                    ReportVerificationResults(BlockId.Photo, () => docRead.VerifyOLPhotoBlock());
+
+                    // BasicDetails was set on the UI thread before RunWorkerAsync and has the type
+                    // matching IsOLDocument.
+                    var form = (OLDetails)BasicDetails;
+                    form.Invoke((Action)(() =>
+                    {
+                        // The document counts as verified only if every registered block has a
+                        // SignerCertificate. That is set only when verify returned and the chain
+                        // built, so any thrown verify or failed chain shows "NIJE VERIFIKOVAN".
+                        var allOk = AllButtons.All(x => x.Value.SignerCertificate != null);
+                        form.labelVerificationResult.Text = allOk ? "VERIFIKOVAN" : "NIJE VERIFIKOVAN";
+                        form.labelVerificationResult.ForeColor = allOk ? Color.Green : Color.DarkRed;
+                    }));
+                }
+                finally
+                {
+                    docRead.ReleaseCard();
+                }
             }
             else
             {
                 var docRead = new nstwcsWL.DocReadServiceClass();
-                docRead.InitCard(readParams.ReaderName, 3);
-
-                var wlAlphanumDoc = docRead.ReadWLAlphanumDocBlock();
-                splitContainerMain.Invoke(new UpdateWLAlphanumDocHandler(UpdateWLDetails), wlAlphanumDoc);
-
-                var wlAlphanumPersFx = docRead.ReadWLAlphanumPersFxBlock();
-                splitContainerMain.Invoke(new UpdateWLAlphanumPersFxHandler(UpdateWLDetails), wlAlphanumPersFx);
-
-                var wlResidenceVx = docRead.ReadWLResidenceVxBlock();
-                splitContainerMain.Invoke(new UpdateWLResidenceVxHandler(UpdateWLDetails), wlResidenceVx);
-
-                var wlWeaponDataVx = docRead.ReadWLWeaponDataVxBlock();
-                splitContainerMain.Invoke(new UpdateWLWeaponDataVxHandler(UpdateWLDetails), wlWeaponDataVx);
-
-                var wlPhoto = docRead.ReadWLPhotoBlock();
-                splitContainerMain.Invoke(new UpdateWLPhotoHandler(UpdateWLDetails), wlPhoto);
-
-                buttonPrint.Invoke((Action)(() => buttonPrint.Enabled = true));
-
-                ReportVerificationResults(BlockId.AlphanumDoc, () => docRead.VerifyWLAlphanumDocBlock());
-                ReportVerificationResults(BlockId.AlphanumPersFx, () => docRead.VerifyWLAlphanumPersFxBlock());
-                ReportVerificationResults(BlockId.ResidenceVx, () => docRead.VerifyWLResidenceVxBlock());
-                ReportVerificationResults(BlockId.WeaponDataVx, () => docRead.VerifyWLWeaponDataVxBlock());
-                ReportVerificationResults(BlockId.Photo, () => docRead.VerifyWLPhotoBlock());
-
-                var form = (WLDetails)BasicDetails;
-                form.Invoke((Action)(() =>
+                try
                 {
-                    var allOk = AllButtons.All(x => x.Value.SignerCertificate != null);
-                    form.labelVerificationResult.Text = allOk ? "VERIFIKOVAN" : "NIJE VERIFIKOVAN";
-                    form.labelVerificationResult.ForeColor = allOk ? Color.Green : Color.DarkRed;
-                }));
+                    docRead.InitCard(readParams.ReaderName, 3);
+
+                    var wlAlphanumDoc = docRead.ReadWLAlphanumDocBlock();
+                    splitContainerMain.Invoke(new UpdateWLAlphanumDocHandler(UpdateWLDetails), wlAlphanumDoc);
+
+                    var wlAlphanumPersFx = docRead.ReadWLAlphanumPersFxBlock();
+                    splitContainerMain.Invoke(new UpdateWLAlphanumPersFxHandler(UpdateWLDetails), wlAlphanumPersFx);
+
+                    var wlResidenceVx = docRead.ReadWLResidenceVxBlock();
+                    splitContainerMain.Invoke(new UpdateWLResidenceVxHandler(UpdateWLDetails), wlResidenceVx);
+
+                    var wlWeaponDataVx = docRead.ReadWLWeaponDataVxBlock();
+                    splitContainerMain.Invoke(new UpdateWLWeaponDataVxHandler(UpdateWLDetails), wlWeaponDataVx);
+
+                    var wlPhoto = docRead.ReadWLPhotoBlock();
+                    splitContainerMain.Invoke(new UpdateWLPhotoHandler(UpdateWLDetails), wlPhoto);
+
+                    buttonPrint.Invoke((Action)(() => buttonPrint.Enabled = true));
+
+                    ReportVerificationResults(BlockId.AlphanumDoc, () => docRead.VerifyWLAlphanumDocBlock());
+                    ReportVerificationResults(BlockId.AlphanumPersFx, () => docRead.VerifyWLAlphanumPersFxBlock());
+                    ReportVerificationResults(BlockId.ResidenceVx, () => docRead.VerifyWLResidenceVxBlock());
+                    ReportVerificationResults(BlockId.WeaponDataVx, () => docRead.VerifyWLWeaponDataVxBlock());
+                    ReportVerificationResults(BlockId.Photo, () => docRead.VerifyWLPhotoBlock());
+
+                    var form = (WLDetails)BasicDetails;
+                    form.Invoke((Action)(() =>
+                    {
+                        var allOk = AllButtons.All(x => x.Value.SignerCertificate != null);
+                        form.labelVerificationResult.Text = allOk ? "VERIFIKOVAN" : "NIJE VERIFIKOVAN";
+                        form.labelVerificationResult.ForeColor = allOk ? Color.Green : Color.DarkRed;
+                    }));
+                }
+                finally
+                {
+                    docRead.ReleaseCard();
+                }
             }
         }
 

@@ -27,18 +27,20 @@ namespace Ralronex
 
             if (showPrintDialog)
             {
-                PrintDialog dialog = new PrintDialog();
-                if (!String.IsNullOrEmpty(PrinterName))
+                using (PrintDialog dialog = new PrintDialog())
                 {
-                    dialog.PrinterSettings.PrinterName = PrinterName;
+                    if (!String.IsNullOrEmpty(PrinterName))
+                    {
+                        dialog.PrinterSettings.PrinterName = PrinterName;
+                    }
+                    // If the dialog is cancelled, nothing is printed and PrinterName keeps its earlier
+                    // value.
+                    if (dialog.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    PrinterName = dialog.PrinterSettings.PrinterName;
                 }
-                // If the dialog is cancelled, nothing is printed and PrinterName keeps its earlier
-                // value.
-                if (dialog.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-                PrinterName = dialog.PrinterSettings.PrinterName;
             }
             if (!String.IsNullOrEmpty(PrinterName))
             {
@@ -641,12 +643,13 @@ namespace Ralronex
 
                     headerRowColumn++;
                     // All columns are filled. Every cell gets the height of the tallest one, and
-                    // the row is moved down by the height of the header it would follow.
+                    // the row is moved down by the height of the header it would follow, when
+                    // one is being collected or drawn in front of it.
                     if (headerRowColumn == columnWidths.Count)
                     {
                         int lineAdjustment;
                         lineAdjustment = TotalHeight(cellBounds);
-                        int allHeaderCellsBounds = headerCellsBounds != null && headerCellsBounds.Count > 0 ? TotalHeight(headerCellsBounds) : 0;
+                        int allHeaderCellsBounds = headerState != HeaderState.None && headerCellsBounds != null && headerCellsBounds.Count > 0 ? TotalHeight(headerCellsBounds) : 0;
                         List<Rectangle> fenceBounds = cellBounds.Select(x => new Rectangle(x.X, line + allHeaderCellsBounds, x.Width, lineAdjustment)).ToList(); // relocate cells by the height of previous headers
                         cellBounds = fenceBounds;
                         // A header row is only collected here and not drawn. A "Definition" header

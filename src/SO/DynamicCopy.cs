@@ -25,11 +25,11 @@ namespace SO
                 var type = typeof(T);
                 var source = Expression.Parameter(type, "source");
                 var target = Expression.Parameter(type, "target");
-                // Includes non-public properties; only those with both a getter and a setter are
-                // copied, and GetSetMethod(true) reaches a private setter.
+                // Includes non-public properties; only those with both a getter and a setter and
+                // no index parameters are copied, and GetSetMethod(true) reaches a private setter.
                 var q =
                     from prop in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic)
-                    where prop.CanRead && prop.CanWrite
+                    where prop.CanRead && prop.CanWrite && prop.GetIndexParameters().Length == 0
                     let propAccess = Expression.Property(source, prop)
                     select new { prop, getExpr = propAccess } into e
                     let setExpr = Expression.Call(target, 

@@ -63,10 +63,9 @@ namespace SO
             }
             set 
             {
+                base.Text = value;            
                 if (AutoEllipsis && _isElipsisOn)
                     _tempText = value;
-                else
-                    base.Text = value;            
             }
         }
 

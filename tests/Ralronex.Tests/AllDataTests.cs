@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using nstwcsOL;
+using SO;
 using Xunit;
 
 namespace Ralronex.Tests
@@ -128,6 +130,14 @@ namespace Ralronex.Tests
             {
                 OwnersStreetOfResidence = "ТИХА"
             }).OwnersCommon.OwnersResidenceAddress);
+        }
+    
+        [Fact]
+        public void Copying_properties_leaves_out_an_indexer()
+        {
+            var target = new List<string>();
+            DynamicCopy.CopyProperties(new List<string>(8), target);
+            Assert.Equal(8, target.Capacity);
         }
     }
 }

@@ -16,6 +16,12 @@ namespace Ralronex.Tests
 
                 box.Width = 400;
                 Assert.Equal("Prebivalište ovlašćenog lica", box.Text);
+
+                // A caption set while the old one is cut is the one that comes back.
+                box.Width = 80;
+                box.Text = "Podaci o dokumentu";
+                box.Width = 400;
+                Assert.Equal("Podaci o dokumentu", box.Text);
             }
         }
     }

@@ -1,10 +1,13 @@
 using System;
 using System.Diagnostics;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using GalraVel;
 using Ralronex.Properties;
 using Xunit;
 
@@ -197,6 +200,27 @@ namespace Ralronex.Tests
             Assert.Contains("(A4)", info);
             Assert.Matches(@"Pages:\s+[2-9]", info);
             Assert.Contains("ORUŽNI LIST", Poppler("pdftotext", pdf + "\" \"-"));
+
+            // A job cancelled while the page routine waits for another page, as the print status
+            // dialog's Cancel does on Windows, ends the routine's thread.
+            var document = new PrntDoc { PrintController = new PreviewPrintController() };
+            Thread routine = null;
+            document.PrintPages += (sender, e) =>
+            {
+                routine = Thread.CurrentThread;
+                routine.IsBackground = true;
+                document.NextPage();
+            };
+            document.PrintPage += (sender, e) =>
+            {
+                while ((routine.ThreadState & System.Threading.ThreadState.WaitSleepJoin) == 0)
+                {
+                    Thread.Sleep(10);
+                }
+                e.Cancel = true;
+            };
+            document.Print();
+            Assert.True(routine.Join(TimeSpan.FromSeconds(10)), "the page routine still waits");
         }
 
         [Fact]
