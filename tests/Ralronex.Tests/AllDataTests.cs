@@ -131,7 +131,7 @@ namespace Ralronex.Tests
                 OwnersStreetOfResidence = "ТИХА"
             }).OwnersCommon.OwnersResidenceAddress);
         }
-    
+
         [Fact]
         public void Copying_properties_leaves_out_an_indexer()
         {
