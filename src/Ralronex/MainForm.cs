@@ -24,14 +24,14 @@ namespace Ralronex
         private SystemMenu systemMenu;
 
         private IContainer components;
-        private Button buttonReadOL;
+        private Button buttonRead;
         private BackgroundWorker backgroundWorkerCardRead;
         private TabControl tabControlData;
         private ComboBox comboBoxReaders;
         private ToolTip toolTip;
         private SplitContainer splitContainerMain;
         private SplitButton buttonPrint;
-        private Label label1;
+        private Label labelReadPrompt;
         private ContextMenuStrip contextMenuStripPrint;
         private ToolStripMenuItem toolStripMenuItemSelectPrint;
 
@@ -220,7 +220,7 @@ namespace Ralronex
 
             // The document type is detected before the panels are cleared, so a card of neither
             // type throws and leaves the previous display untouched.
-            var IsOLDocument = this.IsOLDocument(readerName);
+            var isOLDocument = IsOLDocument(readerName);
 
             BasicDetails?.Dispose();
             foreach (var tabPage in tabControlData.TabPages.Cast<TabPage>().ToArray())
@@ -235,7 +235,7 @@ namespace Ralronex
             // buttons from an earlier read.
             AllButtons = new Dictionary<BlockId, VerificationResultData>();
 
-            if (IsOLDocument)
+            if (isOLDocument)
             {
                 var olDetails = new OLDetails();
                 RegisterButton(BlockId.AlphanumDoc, olDetails.buttonAlphanumDocVerificationResult, "podataka o dokumentu");
@@ -261,7 +261,7 @@ namespace Ralronex
 
             // ReadParams carries the reader name so the worker does not read combo box state from
             // another thread.
-            backgroundWorkerCardRead.RunWorkerAsync(new ReadParams { IsOLDocument = IsOLDocument, ReaderName = readerName });
+            backgroundWorkerCardRead.RunWorkerAsync(new ReadParams { IsOLDocument = isOLDocument, ReaderName = readerName });
         }
 
         void splitContainerMain_DoubleClick(object sender, EventArgs e)
@@ -473,7 +473,7 @@ namespace Ralronex
             }
         }
 
-        private void backgroundWorkerOLRead_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void backgroundWorkerCardRead_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             ShowException(e.Error);
         }
@@ -613,13 +613,13 @@ namespace Ralronex
         {
             this.components = new Container();
             var resources = new ComponentResourceManager(typeof(MainForm));
-            this.buttonReadOL = new Button();
+            this.buttonRead = new Button();
             this.backgroundWorkerCardRead = new BackgroundWorker();
             this.tabControlData = new TabControl();
             this.comboBoxReaders = new ComboBox();
             this.toolTip = new ToolTip(this.components);
             this.splitContainerMain = new SplitContainer();
-            this.label1 = new Label();
+            this.labelReadPrompt = new Label();
             this.contextMenuStripPrint = new ContextMenuStrip(this.components);
             this.toolStripMenuItemSelectPrint = new ToolStripMenuItem();
             this.buttonPrint = new SplitButton();
@@ -629,16 +629,16 @@ namespace Ralronex
             this.contextMenuStripPrint.SuspendLayout();
             this.SuspendLayout();
 
-            this.buttonReadOL.Location = new Point(13, 13);
-            this.buttonReadOL.Name = "buttonReadOL";
-            this.buttonReadOL.Size = new Size(128, 23);
-            this.buttonReadOL.TabIndex = 0;
-            this.buttonReadOL.Text = "Pročitaj &dokument";
-            this.buttonReadOL.UseVisualStyleBackColor = true;
-            this.buttonReadOL.Click += buttonRead_Click;
+            this.buttonRead.Location = new Point(13, 13);
+            this.buttonRead.Name = "buttonRead";
+            this.buttonRead.Size = new Size(128, 23);
+            this.buttonRead.TabIndex = 0;
+            this.buttonRead.Text = "Pročitaj &dokument";
+            this.buttonRead.UseVisualStyleBackColor = true;
+            this.buttonRead.Click += buttonRead_Click;
 
             this.backgroundWorkerCardRead.DoWork += backgroundWorkerCardRead_DoWork;
-            this.backgroundWorkerCardRead.RunWorkerCompleted += backgroundWorkerOLRead_RunWorkerCompleted;
+            this.backgroundWorkerCardRead.RunWorkerCompleted += backgroundWorkerCardRead_RunWorkerCompleted;
 
             this.tabControlData.Dock = DockStyle.Fill;
             this.tabControlData.Location = new Point(0, 0);
@@ -660,7 +660,7 @@ namespace Ralronex
             this.splitContainerMain.Location = new Point(12, 42);
             this.splitContainerMain.Name = "splitContainerMain";
             this.splitContainerMain.Panel1.BackColor = SystemColors.Control;
-            this.splitContainerMain.Panel1.Controls.Add(this.label1);
+            this.splitContainerMain.Panel1.Controls.Add(this.labelReadPrompt);
             this.splitContainerMain.Panel2.BackColor = SystemColors.Control;
             this.splitContainerMain.Panel2.Controls.Add(this.tabControlData);
             this.splitContainerMain.Size = new Size(1028, 526);
@@ -668,13 +668,13 @@ namespace Ralronex
             this.splitContainerMain.TabIndex = 5;
             this.splitContainerMain.DoubleClick += splitContainerMain_DoubleClick;
 
-            this.label1.Dock = DockStyle.Fill;
-            this.label1.Location = new Point(0, 0);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(506, 526);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Pročitajte neki dokument da biste videli podatke";
-            this.label1.TextAlign = ContentAlignment.MiddleCenter;
+            this.labelReadPrompt.Dock = DockStyle.Fill;
+            this.labelReadPrompt.Location = new Point(0, 0);
+            this.labelReadPrompt.Name = "labelReadPrompt";
+            this.labelReadPrompt.Size = new Size(506, 526);
+            this.labelReadPrompt.TabIndex = 0;
+            this.labelReadPrompt.Text = "Pročitajte neki dokument da biste videli podatke";
+            this.labelReadPrompt.TextAlign = ContentAlignment.MiddleCenter;
 
             this.contextMenuStripPrint.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItemSelectPrint });
             this.contextMenuStripPrint.Name = "contextMenuStripPrint";
@@ -704,7 +704,7 @@ namespace Ralronex
             this.Controls.Add(this.buttonPrint);
             this.Controls.Add(this.splitContainerMain);
             this.Controls.Add(this.comboBoxReaders);
-            this.Controls.Add(this.buttonReadOL);
+            this.Controls.Add(this.buttonRead);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.Name = "MainForm";
             this.Text = "Čitač elektronskih dokumenata oružja";

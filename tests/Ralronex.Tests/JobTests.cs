@@ -259,10 +259,10 @@ namespace Ralronex.Tests
                 {
                     form.Show();
                     Ui.Find<ComboBox>(form, "comboBoxReaders").SelectedItem = Ui.OlReader;
-                    var error = Assert.Throws<Exception>(() => Ui.Find<Button>(form, "buttonReadOL").PerformClick());
+                    var error = Assert.Throws<Exception>(() => Ui.Find<Button>(form, "buttonRead").PerformClick());
                     Assert.StartsWith("Dokument nije ni oružani list ni dozvola za nošenje oružja. ", error.Message);
                     Assert.Null(form.BasicDetails);
-                    Assert.Equal("Pročitajte neki dokument da biste videli podatke", Ui.Find<Label>(form, "label1").Text);
+                    Assert.Equal("Pročitajte neki dokument da biste videli podatke", Ui.Find<Label>(form, "labelReadPrompt").Text);
                 }
             });
         }

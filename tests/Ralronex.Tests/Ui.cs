@@ -100,7 +100,7 @@ namespace Ralronex.Tests
             var form = new MainForm();
             form.Show();
             Find<ComboBox>(form, "comboBoxReaders").SelectedItem = readerName;
-            Find<Button>(form, "buttonReadOL").PerformClick();
+            Find<Button>(form, "buttonRead").PerformClick();
             PumpUntil(() => VerificationLabel(form).Text != "");
             return form;
         }
