@@ -37,18 +37,7 @@ namespace nstwcsOL
         public Array VerifyOLPhotoBlock() { return CardFolder.Held(card).Verify("Photo.jpg"); }
     }
 
-    public interface IOLAlphanumDoc
-    {
-        string TypeOfOL { get; }
-        string DocRegNo { get; }
-        string ChipSerialNumber { get; }
-        DateTime IssuingDate { get; }
-        DateTime ExpiryDate { get; }
-        string IssuingAuthority { get; }
-        string IssuingState { get; }
-    }
-
-    public class OLAlphanumDoc : IOLAlphanumDoc
+    public class OLAlphanumDoc
     {
         public string TypeOfOL { get; set; }
         public string DocRegNo { get; set; }
@@ -59,33 +48,7 @@ namespace nstwcsOL
         public string IssuingState { get; set; }
     }
 
-    public interface IOLAlphanumPersFx
-    {
-        string OwnersLastName { get; }
-        string OwnersPersonalNumber { get; }
-        string OwnersFirstName { get; }
-        bool OwnersFirstNameSpecified { get; }
-        string OwnersPlaceOfBirth { get; }
-        bool OwnersPlaceOfBirthSpecified { get; }
-        string OwnersCommunityOfBirth { get; }
-        bool OwnersCommunityOfBirthSpecified { get; }
-        string OwnersStateOfBirth { get; }
-        bool OwnersStateOfBirthSpecified { get; }
-        DateTime OwnersDateOfBirth { get; }
-        bool OwnersDateOfBirthSpecified { get; }
-        string UsersFirstName { get; }
-        bool UsersFirstNameSpecified { get; }
-        string UsersLastName { get; }
-        bool UsersLastNameSpecified { get; }
-        string UsersPersonalNumber { get; }
-        bool UsersPersonalNumberSpecified { get; }
-        bool UsersPlaceOfBirthSpecified { get; }
-        bool UsersCommunityOfBirthSpecified { get; }
-        bool UsersStateOfBirthSpecified { get; }
-        bool UsersDateOfBirthSpecified { get; }
-    }
-
-    public class OLAlphanumPersFx : IOLAlphanumPersFx
+    public class OLAlphanumPersFx
     {
         public string OwnersLastName { get; set; }
         public string OwnersPersonalNumber { get; set; }
@@ -115,44 +78,7 @@ namespace nstwcsOL
         [XmlIgnore] public bool UsersDateOfBirthSpecified { get; set; }
     }
 
-    public interface IOLResidenceVx
-    {
-        string OwnersPlaceOfResidence { get; }
-        string OwnersCommunityOfResidence { get; }
-        string OwnersStateOfResidence { get; }
-        string OwnersStreetOfResidence { get; }
-        bool OwnersStreetOfResidenceSpecified { get; }
-        string OwnersLetterOfResidence { get; }
-        bool OwnersLetterOfResidenceSpecified { get; }
-        string OwnersHouseNumberOfResidence { get; }
-        bool OwnersHouseNumberOfResidenceSpecified { get; }
-        string OwnersEntranceOfResidence { get; }
-        bool OwnersEntranceOfResidenceSpecified { get; }
-        string OwnersAppNumberOfResidence { get; }
-        bool OwnersAppNumberOfResidenceSpecified { get; }
-        string OwnersFloorOfResidence { get; }
-        bool OwnersFloorOfResidenceSpecified { get; }
-        string UsersPlaceOfResidence { get; }
-        bool UsersPlaceOfResidenceSpecified { get; }
-        string UsersCommunityOfResidence { get; }
-        bool UsersCommunityOfResidenceSpecified { get; }
-        string UsersStateOfResidence { get; }
-        bool UsersStateOfResidenceSpecified { get; }
-        string UsersStreetOfResidence { get; }
-        bool UsersStreetOfResidenceSpecified { get; }
-        string UsersLetterOfResidence { get; }
-        bool UsersLetterOfResidenceSpecified { get; }
-        string UsersHouseNumberOfResidence { get; }
-        bool UsersHouseNumberOfResidenceSpecified { get; }
-        string UsersEntranceOfResidence { get; }
-        bool UsersEntranceOfResidenceSpecified { get; }
-        string UsersAppNumberOfResidence { get; }
-        bool UsersAppNumberOfResidenceSpecified { get; }
-        string UsersFloorOfResidence { get; }
-        bool UsersFloorOfResidenceSpecified { get; }
-    }
-
-    public class OLResidenceVx : IOLResidenceVx
+    public class OLResidenceVx
     {
         public string OwnersPlaceOfResidence { get; set; }
         public string OwnersCommunityOfResidence { get; set; }
@@ -189,21 +115,12 @@ namespace nstwcsOL
         [XmlIgnore] public bool UsersFloorOfResidenceSpecified { get; set; }
     }
 
-    public interface IOLWeaponDataVx
-    {
-        DateTime DateOfHealthCertificate { get; }
-        bool DateOfHealthCertificateSpecified { get; }
-        Array Weapons { get; }
-        bool WeaponsSpecified { get; }
-    }
-
-    public class OLWeaponDataVx : IOLWeaponDataVx
+    public class OLWeaponDataVx
     {
         public DateTime DateOfHealthCertificate { get; set; }
         [XmlIgnore] public bool DateOfHealthCertificateSpecified { get; set; }
         public OLWeaponData[] Weapons { get; set; }
         [XmlIgnore] public bool WeaponsSpecified { get; set; }
-        Array IOLWeaponDataVx.Weapons { get { return Weapons; } }
     }
 
     public interface IOLWeaponData
@@ -300,12 +217,7 @@ namespace nstwcsOL
         [XmlIgnore] public bool FactoryNumberSpecified { get; set; }
     }
 
-    public interface IOLPhoto
-    {
-        Array Photo { get; }
-    }
-
-    public class OLPhoto : IOLPhoto
+    public class OLPhoto
     {
         public Array Photo { get; set; }
     }

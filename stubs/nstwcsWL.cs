@@ -37,18 +37,7 @@ namespace nstwcsWL
         public Array VerifyWLPhotoBlock() { return CardFolder.Held(card).Verify("Photo.jpg"); }
     }
 
-    public interface IWLAlphanumDoc
-    {
-        string TypeOfWL { get; }
-        string DocRegNo { get; }
-        string ChipSerialNumber { get; }
-        DateTime IssuingDate { get; }
-        DateTime ExpiryDate { get; }
-        string IssuingAuthority { get; }
-        string IssuingState { get; }
-    }
-
-    public class WLAlphanumDoc : IWLAlphanumDoc
+    public class WLAlphanumDoc
     {
         public string TypeOfWL { get; set; }
         public string DocRegNo { get; set; }
@@ -59,19 +48,7 @@ namespace nstwcsWL
         public string IssuingState { get; set; }
     }
 
-    public interface IWLAlphanumPersFx
-    {
-        string FirstName { get; }
-        string LastName { get; }
-        string PersonalNumber { get; }
-        string PlaceOfBirth { get; }
-        string CommunityOfBirth { get; }
-        bool CommunityOfBirthSpecified { get; }
-        string StateOfBirth { get; }
-        DateTime DateOfBirth { get; }
-    }
-
-    public class WLAlphanumPersFx : IWLAlphanumPersFx
+    public class WLAlphanumPersFx
     {
         public string FirstName { get; set; }
         public string LastName { get; set; }
@@ -83,27 +60,7 @@ namespace nstwcsWL
         public DateTime DateOfBirth { get; set; }
     }
 
-    public interface IWLResidenceVx
-    {
-        string OwnersPlaceOfResidence { get; }
-        string OwnersCommunityOfResidence { get; }
-        bool OwnersCommunityOfResidenceSpecified { get; }
-        string OwnersStateOfResidence { get; }
-        string OwnersStreetOfResidence { get; }
-        bool OwnersStreetOfResidenceSpecified { get; }
-        string OwnersLetterOfResidence { get; }
-        bool OwnersLetterOfResidenceSpecified { get; }
-        string OwnersHouseNumberOfResidence { get; }
-        bool OwnersHouseNumberOfResidenceSpecified { get; }
-        string OwnersEntranceOfResidence { get; }
-        bool OwnersEntranceOfResidenceSpecified { get; }
-        string OwnersAppNumberOfResidence { get; }
-        bool OwnersAppNumberOfResidenceSpecified { get; }
-        string OwnersFloorOfResidence { get; }
-        bool OwnersFloorOfResidenceSpecified { get; }
-    }
-
-    public class WLResidenceVx : IWLResidenceVx
+    public class WLResidenceVx
     {
         public string OwnersPlaceOfResidence { get; set; }
         public string OwnersCommunityOfResidence { get; set; }
@@ -123,15 +80,9 @@ namespace nstwcsWL
         [XmlIgnore] public bool OwnersFloorOfResidenceSpecified { get; set; }
     }
 
-    public interface IWLWeaponDataVx
-    {
-        Array WeaponCarriageData { get; }
-    }
-
-    public class WLWeaponDataVx : IWLWeaponDataVx
+    public class WLWeaponDataVx
     {
         public WLWeaponCarriageData[] WeaponCarriageData { get; set; }
-        Array IWLWeaponDataVx.WeaponCarriageData { get { return WeaponCarriageData; } }
     }
 
     public interface IWLWeaponCarriageData
@@ -146,12 +97,7 @@ namespace nstwcsWL
         public string RegistrationNumber { get; set; }
     }
 
-    public interface IWLPhoto
-    {
-        Array Photo { get; }
-    }
-
-    public class WLPhoto : IWLPhoto
+    public class WLPhoto
     {
         public Array Photo { get; set; }
     }

@@ -202,13 +202,13 @@ namespace Ralronex
                 // The leading false only lets each condition line start with ||. It does not
                 // change the result.
                 if (false ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersCommunityOfBirthSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersDateOfBirthSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersFirstNameSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersLastNameSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersPersonalNumberSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersPlaceOfBirthSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).UsersStateOfBirthSpecified)
+                    alphanumPersFx.UsersCommunityOfBirthSpecified ||
+                    alphanumPersFx.UsersDateOfBirthSpecified ||
+                    alphanumPersFx.UsersFirstNameSpecified ||
+                    alphanumPersFx.UsersLastNameSpecified ||
+                    alphanumPersFx.UsersPersonalNumberSpecified ||
+                    alphanumPersFx.UsersPlaceOfBirthSpecified ||
+                    alphanumPersFx.UsersStateOfBirthSpecified)
                 {
                     return GuiType.OlOther;
                 }
@@ -217,11 +217,11 @@ namespace Ralronex
             {
                 // Все элементы
                 if (false ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersCommunityOfBirthSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersDateOfBirthSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersFirstNameSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersPlaceOfBirthSpecified ||
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersStateOfBirthSpecified)
+                    alphanumPersFx.OwnersCommunityOfBirthSpecified ||
+                    alphanumPersFx.OwnersDateOfBirthSpecified ||
+                    alphanumPersFx.OwnersFirstNameSpecified ||
+                    alphanumPersFx.OwnersPlaceOfBirthSpecified ||
+                    alphanumPersFx.OwnersStateOfBirthSpecified)
                 {
                     return GuiType.OlOther;
                 }
@@ -232,13 +232,13 @@ namespace Ralronex
         {
             ol.alphanumDoc = alphanumDoc;
             // OLDetails - Controls - readonly variables
-            form.textBoxTypeOfOL.Text = rest.TypeOfDocument = ((IOLAlphanumDoc) alphanumDoc).TypeOfOL;
-            form.textBoxDocRegNo.Text = rest.DocRegNo = ((IOLAlphanumDoc) alphanumDoc).DocRegNo;
-            form.textBoxChipSerialNumber.Text = rest.ChipSerialNumber = ((IOLAlphanumDoc) alphanumDoc).ChipSerialNumber;
-            form.textBoxIssuingDate.Text = rest.IssuingDate = ((IOLAlphanumDoc) alphanumDoc).IssuingDate.ToString (DateFormat);
-            form.textBoxExpiryDate.Text = rest.ExpiryDate = ((IOLAlphanumDoc) alphanumDoc).ExpiryDate.ToString (DateFormat);
-            form.textBoxIssuingAuthority.Text = rest.IssuingAuthority = ((IOLAlphanumDoc) alphanumDoc).IssuingAuthority;
-            form.textBoxIssuingState.Text = rest.IssuingState = ((IOLAlphanumDoc) alphanumDoc).IssuingState;
+            form.textBoxTypeOfOL.Text = rest.TypeOfDocument = alphanumDoc.TypeOfOL;
+            form.textBoxDocRegNo.Text = rest.DocRegNo = alphanumDoc.DocRegNo;
+            form.textBoxChipSerialNumber.Text = rest.ChipSerialNumber = alphanumDoc.ChipSerialNumber;
+            form.textBoxIssuingDate.Text = rest.IssuingDate = alphanumDoc.IssuingDate.ToString (DateFormat);
+            form.textBoxExpiryDate.Text = rest.ExpiryDate = alphanumDoc.ExpiryDate.ToString (DateFormat);
+            form.textBoxIssuingAuthority.Text = rest.IssuingAuthority = alphanumDoc.IssuingAuthority;
+            form.textBoxIssuingState.Text = rest.IssuingState = alphanumDoc.IssuingState;
             // GuiType
             rest.GuiType = ToOlGuiType (rest.TypeOfDocument);
         }
@@ -251,7 +251,7 @@ namespace Ralronex
         {
             ol.alphanumPersFx = alphanumPersFx;
             // GuiType
-            rest.GuiType = ToOlGuiType (((IOLAlphanumDoc) ol.alphanumDoc).TypeOfOL);
+            rest.GuiType = ToOlGuiType (ol.alphanumDoc.TypeOfOL);
             // ShowDateOfHealthCertificate
             rest.ShowDateOfHealthCertificate = rest.GuiType != GuiType.OlLegalPerson;
             form.ShowDateOfHealthCertificate (rest.ShowDateOfHealthCertificate);
@@ -262,9 +262,9 @@ namespace Ralronex
             form.CreatePersonsControls (rest.GuiType, alphanumPersFx);
             // OLDetails - Controls - readonly variables - общее
             // OwnersTitle
-            OwnersTitle = ((IOLAlphanumPersFx) alphanumPersFx).OwnersLastName;
+            OwnersTitle = alphanumPersFx.OwnersLastName;
             // OwnersUniqueNumber
-            OwnersUniqueNumber = ((IOLAlphanumPersFx) alphanumPersFx).OwnersPersonalNumber;
+            OwnersUniqueNumber = alphanumPersFx.OwnersPersonalNumber;
             // OwnersCommon
             DynamicCopy.CopyProperties<OwnersCommonDataInterface> (this, form.OwnersCommon);
             // OwnersUncommon
@@ -272,17 +272,17 @@ namespace Ralronex
             {
                 // Fields that are not specified are not cleared. A value from an earlier Add on
                 // this object stays and is copied again.
-                if (((IOLAlphanumPersFx) alphanumPersFx).OwnersFirstNameSpecified)
+                if (alphanumPersFx.OwnersFirstNameSpecified)
                 {
-                    OwnersFirstName = ((IOLAlphanumPersFx) alphanumPersFx).OwnersFirstName;
+                    OwnersFirstName = alphanumPersFx.OwnersFirstName;
                 }
                 OwnersBirthPlace = MakeResidencePlace (
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersPlaceOfBirthSpecified ? ((IOLAlphanumPersFx) alphanumPersFx).OwnersPlaceOfBirth : null,
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersCommunityOfBirthSpecified ? ((IOLAlphanumPersFx) alphanumPersFx).OwnersCommunityOfBirth : null,
-                    ((IOLAlphanumPersFx) alphanumPersFx).OwnersStateOfBirthSpecified ? ((IOLAlphanumPersFx) alphanumPersFx).OwnersStateOfBirth : null);
-                if (((IOLAlphanumPersFx) alphanumPersFx).OwnersDateOfBirthSpecified)
+                    alphanumPersFx.OwnersPlaceOfBirthSpecified ? alphanumPersFx.OwnersPlaceOfBirth : null,
+                    alphanumPersFx.OwnersCommunityOfBirthSpecified ? alphanumPersFx.OwnersCommunityOfBirth : null,
+                    alphanumPersFx.OwnersStateOfBirthSpecified ? alphanumPersFx.OwnersStateOfBirth : null);
+                if (alphanumPersFx.OwnersDateOfBirthSpecified)
                 {
-                    OwnersBirthDate = ((IOLAlphanumPersFx) alphanumPersFx).OwnersDateOfBirth.ToString (DateFormat);
+                    OwnersBirthDate = alphanumPersFx.OwnersDateOfBirth.ToString (DateFormat);
                 }
                 // The copy runs only after every owner field for this part is set, so the control
                 // receives the whole set at once.
@@ -290,17 +290,17 @@ namespace Ralronex
             }
             if (form.Users != null)
             {
-                if (((IOLAlphanumPersFx) alphanumPersFx).UsersFirstNameSpecified)
+                if (alphanumPersFx.UsersFirstNameSpecified)
                 {
-                    UsersFirstName = ((IOLAlphanumPersFx) alphanumPersFx).UsersFirstName;
+                    UsersFirstName = alphanumPersFx.UsersFirstName;
                 }
-                if (((IOLAlphanumPersFx) alphanumPersFx).UsersLastNameSpecified)
+                if (alphanumPersFx.UsersLastNameSpecified)
                 {
-                    UsersLastName = ((IOLAlphanumPersFx) alphanumPersFx).UsersLastName;
+                    UsersLastName = alphanumPersFx.UsersLastName;
                 }
-                if (((IOLAlphanumPersFx) alphanumPersFx).UsersPersonalNumberSpecified)
+                if (alphanumPersFx.UsersPersonalNumberSpecified)
                 {
-                    UsersPersonalNumber = ((IOLAlphanumPersFx) alphanumPersFx).UsersPersonalNumber;
+                    UsersPersonalNumber = alphanumPersFx.UsersPersonalNumber;
                 }
                 DynamicCopy.CopyProperties<UsersDataInterface> (this, form.Users);
             }
@@ -310,18 +310,18 @@ namespace Ralronex
             ol.residenceVx = residenceVx;
             // OLDetails - Controls - readonly variables
             OwnersResidencePlace = MakeResidencePlace (
-                ((IOLResidenceVx) residenceVx).OwnersPlaceOfResidence,
-                ((IOLResidenceVx) residenceVx).OwnersCommunityOfResidence,
-                ((IOLResidenceVx) residenceVx).OwnersStateOfResidence);
+                residenceVx.OwnersPlaceOfResidence,
+                residenceVx.OwnersCommunityOfResidence,
+                residenceVx.OwnersStateOfResidence);
             // A part that is not specified is passed as null, so MakeResidenceAddress leaves it
             // out instead of printing an empty label.
             OwnersResidenceAddress = MakeResidenceAddress (
-                ((IOLResidenceVx) residenceVx).OwnersStreetOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).OwnersStreetOfResidence : null,
-                ((IOLResidenceVx) residenceVx).OwnersLetterOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).OwnersLetterOfResidence : null,
-                ((IOLResidenceVx) residenceVx).OwnersHouseNumberOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).OwnersHouseNumberOfResidence : null,
-                ((IOLResidenceVx) residenceVx).OwnersEntranceOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).OwnersEntranceOfResidence : null,
-                ((IOLResidenceVx) residenceVx).OwnersAppNumberOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).OwnersAppNumberOfResidence : null,
-                ((IOLResidenceVx) residenceVx).OwnersFloorOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).OwnersFloorOfResidence : null);
+                residenceVx.OwnersStreetOfResidenceSpecified ? residenceVx.OwnersStreetOfResidence : null,
+                residenceVx.OwnersLetterOfResidenceSpecified ? residenceVx.OwnersLetterOfResidence : null,
+                residenceVx.OwnersHouseNumberOfResidenceSpecified ? residenceVx.OwnersHouseNumberOfResidence : null,
+                residenceVx.OwnersEntranceOfResidenceSpecified ? residenceVx.OwnersEntranceOfResidence : null,
+                residenceVx.OwnersAppNumberOfResidenceSpecified ? residenceVx.OwnersAppNumberOfResidence : null,
+                residenceVx.OwnersFloorOfResidenceSpecified ? residenceVx.OwnersFloorOfResidence : null);
             // OwnersCommon
             DynamicCopy.CopyProperties<OwnersCommonDataInterface> (this, form.OwnersCommon);
             // User addresses are built only when the layout created a users control, so a layout
@@ -329,34 +329,34 @@ namespace Ralronex
             if (form.Users != null)
             {
                 UsersResidencePlace = MakeResidencePlace (
-                    ((IOLResidenceVx) residenceVx).UsersPlaceOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersPlaceOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersCommunityOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersCommunityOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersStateOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersStateOfResidence : null);
+                    residenceVx.UsersPlaceOfResidenceSpecified ? residenceVx.UsersPlaceOfResidence : null,
+                    residenceVx.UsersCommunityOfResidenceSpecified ? residenceVx.UsersCommunityOfResidence : null,
+                    residenceVx.UsersStateOfResidenceSpecified ? residenceVx.UsersStateOfResidence : null);
                 UsersResidenceAddress = MakeResidenceAddress (
-                    ((IOLResidenceVx) residenceVx).UsersStreetOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersStreetOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersLetterOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersLetterOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersHouseNumberOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersHouseNumberOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersEntranceOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersEntranceOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersAppNumberOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersAppNumberOfResidence : null,
-                    ((IOLResidenceVx) residenceVx).UsersFloorOfResidenceSpecified ? ((IOLResidenceVx) residenceVx).UsersFloorOfResidence : null);
+                    residenceVx.UsersStreetOfResidenceSpecified ? residenceVx.UsersStreetOfResidence : null,
+                    residenceVx.UsersLetterOfResidenceSpecified ? residenceVx.UsersLetterOfResidence : null,
+                    residenceVx.UsersHouseNumberOfResidenceSpecified ? residenceVx.UsersHouseNumberOfResidence : null,
+                    residenceVx.UsersEntranceOfResidenceSpecified ? residenceVx.UsersEntranceOfResidence : null,
+                    residenceVx.UsersAppNumberOfResidenceSpecified ? residenceVx.UsersAppNumberOfResidence : null,
+                    residenceVx.UsersFloorOfResidenceSpecified ? residenceVx.UsersFloorOfResidence : null);
                 DynamicCopy.CopyProperties<UsersDataInterface> (this, form.Users);
             }
         }
         public void Add (OLDetails form, TabControl tabControlData, OLWeaponDataVx weaponDataVx)
         {
             ol.weaponDataVx = weaponDataVx;
-            if (((IOLWeaponDataVx) weaponDataVx).DateOfHealthCertificateSpecified)
+            if (weaponDataVx.DateOfHealthCertificateSpecified)
             {
                 // When no certificate date is specified, the text box and
                 // rest.DateOfHealthCertificate keep their earlier values.
-                form.textBoxDateOfHealthCertificate.Text = rest.DateOfHealthCertificate = ((IOLWeaponDataVx) weaponDataVx).DateOfHealthCertificate.ToString (DateFormat);
+                form.textBoxDateOfHealthCertificate.Text = rest.DateOfHealthCertificate = weaponDataVx.DateOfHealthCertificate.ToString (DateFormat);
             }
-            if (((IOLWeaponDataVx) weaponDataVx).WeaponsSpecified)
+            if (weaponDataVx.WeaponsSpecified)
             {
                 // This is a 1-based counter for the tab captions. It keeps two weapons of the same
                 // model apart.
                 int i = 0;
-                foreach (IOLWeaponData olwd in ((IOLWeaponDataVx) weaponDataVx).Weapons.Cast<IOLWeaponData> ())
+                foreach (IOLWeaponData olwd in weaponDataVx.Weapons)
                 {
                     i++;
                     // Rest
@@ -405,7 +405,7 @@ namespace Ralronex
                     // Rest and Control - GunBarrel - Start
                     if (olwd.GunBarrelsSpecified)
                     {
-                        foreach (IOLGunBarrelData olgbd in olwd.GunBarrels.Cast<IOLGunBarrelData> ())
+                        foreach (IOLGunBarrelData olgbd in olwd.GunBarrels)
                         {
                             // Rest
                             Rest.WeaponDetails.GunBarrels gb = new Rest.WeaponDetails.GunBarrels ()
@@ -422,7 +422,7 @@ namespace Ralronex
                     // Rest and Control - SparePart - Start
                     if (olwd.SparePartsSpecified)
                     {
-                        foreach (IOLSparePartData olspd in olwd.SpareParts.Cast<IOLSparePartData> ())
+                        foreach (IOLSparePartData olspd in olwd.SpareParts)
                         {
                             // Rest
                             Rest.WeaponDetails.SpareParts sp = new Rest.WeaponDetails.SpareParts ()
@@ -454,7 +454,7 @@ namespace Ralronex
             // The photo bytes are copied into an array, and the Bitmap reads them through a
             // MemoryStream. GDI+ needs that stream for as long as the bitmap is in use, so it is
             // not disposed here. The form control and rest.Photo share the same Bitmap instance.
-            form.pictureBoxPhoto.Image = rest.Photo = new Bitmap (new System.IO.MemoryStream (((IOLPhoto) photo).Photo.Cast<byte> ().ToArray ()));
+            form.pictureBoxPhoto.Image = rest.Photo = new Bitmap (new System.IO.MemoryStream (photo.Photo.Cast<byte> ().ToArray ()));
         }
 
         // WL
@@ -462,13 +462,13 @@ namespace Ralronex
         {
             wl.alphanumDoc = alphanumDoc;
             // WLDetails - Controls - readonly variables
-            form.textBoxTypeOfWL.Text = rest.TypeOfDocument = ((IWLAlphanumDoc) alphanumDoc).TypeOfWL;
-            form.textBoxDocRegNo.Text = rest.DocRegNo = ((IWLAlphanumDoc) alphanumDoc).DocRegNo;
-            form.textBoxChipSerialNumber.Text = rest.ChipSerialNumber = ((IWLAlphanumDoc) alphanumDoc).ChipSerialNumber;
-            form.textBoxIssuingDate.Text = rest.IssuingDate = ((IWLAlphanumDoc) alphanumDoc).IssuingDate.ToString (DateFormat);
-            form.textBoxExpiryDate.Text = rest.ExpiryDate = ((IWLAlphanumDoc) alphanumDoc).ExpiryDate.ToString (DateFormat);
-            form.textBoxIssuingAuthority.Text = rest.IssuingAuthority = ((IWLAlphanumDoc) alphanumDoc).IssuingAuthority;
-            form.textBoxIssuingState.Text = rest.IssuingState = ((IWLAlphanumDoc) alphanumDoc).IssuingState;
+            form.textBoxTypeOfWL.Text = rest.TypeOfDocument = alphanumDoc.TypeOfWL;
+            form.textBoxDocRegNo.Text = rest.DocRegNo = alphanumDoc.DocRegNo;
+            form.textBoxChipSerialNumber.Text = rest.ChipSerialNumber = alphanumDoc.ChipSerialNumber;
+            form.textBoxIssuingDate.Text = rest.IssuingDate = alphanumDoc.IssuingDate.ToString (DateFormat);
+            form.textBoxExpiryDate.Text = rest.ExpiryDate = alphanumDoc.ExpiryDate.ToString (DateFormat);
+            form.textBoxIssuingAuthority.Text = rest.IssuingAuthority = alphanumDoc.IssuingAuthority;
+            form.textBoxIssuingState.Text = rest.IssuingState = alphanumDoc.IssuingState;
             // A WL document has a single fixed layout and never shows a health certificate date.
             rest.GuiType = GuiType.Wl;
             rest.ShowDateOfHealthCertificate = false;
@@ -480,32 +480,32 @@ namespace Ralronex
             // Each value goes both to the form and to the shared property, so rest and the
             // interfaces match what is shown. Only the community of birth is optional here. The
             // other fields are read without a Specified check.
-            form.textBoxOwnersFirstName.Text = OwnersFirstName = ((IWLAlphanumPersFx) alphanumPersFx).FirstName;
-            form.textBoxOwnersLastName.Text = OwnersTitle = ((IWLAlphanumPersFx) alphanumPersFx).LastName;
-            form.textBoxOwnersPersonalNumber.Text = OwnersUniqueNumber = ((IWLAlphanumPersFx) alphanumPersFx).PersonalNumber;
+            form.textBoxOwnersFirstName.Text = OwnersFirstName = alphanumPersFx.FirstName;
+            form.textBoxOwnersLastName.Text = OwnersTitle = alphanumPersFx.LastName;
+            form.textBoxOwnersPersonalNumber.Text = OwnersUniqueNumber = alphanumPersFx.PersonalNumber;
             // The birth data box shows the place, community and state joined, using the same rule
             // as residence places.
             form.textBoxOwnersBirthData.Text = OwnersBirthPlace = MakeResidencePlace (
-                ((IWLAlphanumPersFx) alphanumPersFx).PlaceOfBirth,
-                ((IWLAlphanumPersFx) alphanumPersFx).CommunityOfBirthSpecified ? ((IWLAlphanumPersFx) alphanumPersFx).CommunityOfBirth : null,
-                ((IWLAlphanumPersFx) alphanumPersFx).StateOfBirth);
-            form.textBoxOwnersDateOfBirth.Text = OwnersBirthDate = ((IWLAlphanumPersFx) alphanumPersFx).DateOfBirth.ToString (DateFormat);
+                alphanumPersFx.PlaceOfBirth,
+                alphanumPersFx.CommunityOfBirthSpecified ? alphanumPersFx.CommunityOfBirth : null,
+                alphanumPersFx.StateOfBirth);
+            form.textBoxOwnersDateOfBirth.Text = OwnersBirthDate = alphanumPersFx.DateOfBirth.ToString (DateFormat);
         }
         public void Add (WLDetails form, WLResidenceVx residenceVx)
         {
             wl.residenceVx = residenceVx;
             // WLDetails - Controls - readonly variables
             form.textBoxOwnersResidencePlace.Text = OwnersResidencePlace = MakeResidencePlace (
-                ((IWLResidenceVx) residenceVx).OwnersPlaceOfResidence,
-                ((IWLResidenceVx) residenceVx).OwnersCommunityOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersCommunityOfResidence : null,
-                ((IWLResidenceVx) residenceVx).OwnersStateOfResidence);
+                residenceVx.OwnersPlaceOfResidence,
+                residenceVx.OwnersCommunityOfResidenceSpecified ? residenceVx.OwnersCommunityOfResidence : null,
+                residenceVx.OwnersStateOfResidence);
             form.textBoxOwnersResidenceAddress.Text = OwnersResidenceAddress = MakeResidenceAddress (
-                ((IWLResidenceVx) residenceVx).OwnersStreetOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersStreetOfResidence : null,
-                ((IWLResidenceVx) residenceVx).OwnersLetterOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersLetterOfResidence : null,
-                ((IWLResidenceVx) residenceVx).OwnersHouseNumberOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersHouseNumberOfResidence : null,
-                ((IWLResidenceVx) residenceVx).OwnersEntranceOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersEntranceOfResidence : null,
-                ((IWLResidenceVx) residenceVx).OwnersAppNumberOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersAppNumberOfResidence : null,
-                ((IWLResidenceVx) residenceVx).OwnersFloorOfResidenceSpecified ? ((IWLResidenceVx) residenceVx).OwnersFloorOfResidence : null);
+                residenceVx.OwnersStreetOfResidenceSpecified ? residenceVx.OwnersStreetOfResidence : null,
+                residenceVx.OwnersLetterOfResidenceSpecified ? residenceVx.OwnersLetterOfResidence : null,
+                residenceVx.OwnersHouseNumberOfResidenceSpecified ? residenceVx.OwnersHouseNumberOfResidence : null,
+                residenceVx.OwnersEntranceOfResidenceSpecified ? residenceVx.OwnersEntranceOfResidence : null,
+                residenceVx.OwnersAppNumberOfResidenceSpecified ? residenceVx.OwnersAppNumberOfResidence : null,
+                residenceVx.OwnersFloorOfResidenceSpecified ? residenceVx.OwnersFloorOfResidence : null);
         }
         public void Add (WLDetails form, TabControl tabControlData, WLWeaponDataVx weaponDataVx)
         {
@@ -515,7 +515,7 @@ namespace Ralronex
             WeaponCarriageDetails tabPageControl = new WeaponCarriageDetails () { Dock = DockStyle.Fill };
             // The entries are read without a Specified check. Each one adds a row to the list view
             // and an entry to rest.wlwcd, in the same order.
-            foreach (IWLWeaponCarriageData wlwcd in ((IWLWeaponDataVx) weaponDataVx).WeaponCarriageData.Cast<IWLWeaponCarriageData> ())
+            foreach (IWLWeaponCarriageData wlwcd in weaponDataVx.WeaponCarriageData)
             {
                 // Rest
                 Rest.WeaponCarriageDetails wlwcds = new Rest.WeaponCarriageDetails ()
@@ -536,7 +536,7 @@ namespace Ralronex
             wl.photo = photo;
             // This follows the same rule as the OL photo: the stream stays referenced by the
             // bitmap for its lifetime.
-            form.pictureBoxPhoto.Image = rest.Photo = new Bitmap (new System.IO.MemoryStream (((IWLPhoto) photo).Photo.Cast<byte> ().ToArray ()));
+            form.pictureBoxPhoto.Image = rest.Photo = new Bitmap (new System.IO.MemoryStream (photo.Photo.Cast<byte> ().ToArray ()));
         }
     }
 }
