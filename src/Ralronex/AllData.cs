@@ -128,45 +128,45 @@ namespace Ralronex
             string AppNumberOfResidence,
             string FloorOfResidence)
         {
-            bool streetOfResidence = StreetOfResidence != null;
-            bool letterOfResidence = LetterOfResidence != null;
-            bool houseNumberOfResidence = HouseNumberOfResidence != null;
-            bool entranceOfResidence = EntranceOfResidence != null;
-            bool appNumberOfResidence = AppNumberOfResidence != null;
-            bool floorOfResidence = FloorOfResidence != null;
-            string amr1 = "";
-            if (streetOfResidence ||
-                letterOfResidence ||
-                houseNumberOfResidence ||
-                entranceOfResidence ||
-                appNumberOfResidence ||
-                floorOfResidence)
+            bool hasStreetOfResidence = StreetOfResidence != null;
+            bool hasLetterOfResidence = LetterOfResidence != null;
+            bool hasHouseNumberOfResidence = HouseNumberOfResidence != null;
+            bool hasEntranceOfResidence = EntranceOfResidence != null;
+            bool hasAppNumberOfResidence = AppNumberOfResidence != null;
+            bool hasFloorOfResidence = FloorOfResidence != null;
+            string address = "";
+            if (hasStreetOfResidence ||
+                hasLetterOfResidence ||
+                hasHouseNumberOfResidence ||
+                hasEntranceOfResidence ||
+                hasAppNumberOfResidence ||
+                hasFloorOfResidence)
             {
                 // The placeholder keeps the number and labels from starting the line when only the
                 // street is missing.
-                amr1 = streetOfResidence ? StreetOfResidence : "- ";
-                if (houseNumberOfResidence)
+                address = hasStreetOfResidence ? StreetOfResidence : "- ";
+                if (hasHouseNumberOfResidence)
                 {
-                    amr1 += " " + HouseNumberOfResidence;
+                    address += " " + HouseNumberOfResidence;
                 }
-                if (letterOfResidence)
+                if (hasLetterOfResidence)
                 {
-                    amr1 += LetterOfResidence;
+                    address += LetterOfResidence;
                 }
-                if (entranceOfResidence)
+                if (hasEntranceOfResidence)
                 {
-                    amr1 += ", ulaz " + EntranceOfResidence;
+                    address += ", ulaz " + EntranceOfResidence;
                 }
-                if (appNumberOfResidence)
+                if (hasAppNumberOfResidence)
                 {
-                    amr1 += ", stan " + AppNumberOfResidence;
+                    address += ", stan " + AppNumberOfResidence;
                 }
-                if (floorOfResidence)
+                if (hasFloorOfResidence)
                 {
-                    amr1 += ", sprat " + FloorOfResidence;
+                    address += ", sprat " + FloorOfResidence;
                 }
             }
-            return amr1;
+            return address;
         }
 
         // OL
