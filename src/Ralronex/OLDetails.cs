@@ -38,12 +38,11 @@ namespace Ralronex
         /// <summary>
         /// Each call adds a new control to panelPersons and keeps any added before.
         /// </summary>
-        public void CreatePersonsControls(GuiType GuiType, OLAlphanumPersFx alphanumPersFx)
+        public void CreatePersonsControls(GuiType guiType, OLAlphanumPersFx alphanumPersFx)
         {
-            string text = textBoxTypeOfOL.Text;
             // For a natural person, one view serves as both owner interfaces. Users keeps its
             // earlier value.
-            if (GuiType == GuiType.OlNaturalPerson)
+            if (guiType == GuiType.OlNaturalPerson)
             {
                 OwnersPersonData personsData = new OwnersPersonData()
                 {
@@ -54,7 +53,7 @@ namespace Ralronex
                 OwnersCommon = personsData;
                 OwnersUncommon = personsData;
             }
-            else if (GuiType == GuiType.OlLegalPerson)
+            else if (guiType == GuiType.OlLegalPerson)
             {
                 // For a legal person, one combined view holds the owner's common data and the
                 // users. OwnersUncommon keeps its earlier value.
@@ -76,11 +75,11 @@ namespace Ralronex
                 {
                     Dock = DockStyle.Fill
                 };
-                TabPage tabPage1 = new TabPage("Vlasnik")
+                TabPage ownersTabPage = new TabPage("Vlasnik")
                 {
                     Dock = DockStyle.Fill
                 };
-                TabPage tabPage2 = new TabPage("Ovlašćeno lice")
+                TabPage usersTabPage = new TabPage("Ovlašćeno lice")
                 {
                     Dock = DockStyle.Fill
                 };
@@ -92,10 +91,10 @@ namespace Ralronex
                 {
                     Dock = DockStyle.Fill
                 };
-                tabPage1.Controls.Add(ownersPersonData);
-                tabPage2.Controls.Add(usersPersonData);
-                tabControl.TabPages.Add(tabPage1);
-                tabControl.TabPages.Add(tabPage2);
+                ownersTabPage.Controls.Add(ownersPersonData);
+                usersTabPage.Controls.Add(usersPersonData);
+                tabControl.TabPages.Add(ownersTabPage);
+                tabControl.TabPages.Add(usersTabPage);
                 panelPersons.Controls.Add(tabControl);
 
                 OwnersCommon = ownersPersonData;
