@@ -129,7 +129,7 @@ namespace Ralronex
             this.textBoxIssuingDate = new System.Windows.Forms.TextBox();
             this.labelIssuingState = new System.Windows.Forms.Label();
             this.textBoxIssuingState = new System.Windows.Forms.TextBox();
-            this.groupBoxAlphanumPers = new SO.EllipsisGroupBox();
+            this.groupBoxAlphanumDoc = new SO.EllipsisGroupBox();
             this.textBoxDateOfHealthCertificate = new System.Windows.Forms.TextBox();
             this.labelDateOfHealthCertificate = new System.Windows.Forms.Label();
             this.panelPersons = new System.Windows.Forms.Panel();
@@ -140,8 +140,8 @@ namespace Ralronex
             this.buttonWeaponDataVxVerificationResult = new SharpButton();
             this.buttonPhotoVerificationResult = new SharpButton();
             this.labelVerificationResult = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.groupBoxAlphanumPers.SuspendLayout();
+            this.labelBlockSignatures = new System.Windows.Forms.Label();
+            this.groupBoxAlphanumDoc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPhoto)).BeginInit();
             this.SuspendLayout();
             // 
@@ -286,30 +286,30 @@ namespace Ralronex
             this.textBoxIssuingState.Size = new System.Drawing.Size(93, 20);
             this.textBoxIssuingState.TabIndex = 13;
             // 
-            // groupBoxAlphanumPers
+            // groupBoxAlphanumDoc
             // 
-            this.groupBoxAlphanumPers.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.groupBoxAlphanumDoc.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxTypeOfOL);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelChipSerialNumber);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelTypeOfOL);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxChipSerialNumber);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelDocRegNo);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxIssuingState);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelExpiryDate);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxIssuingDate);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxDocRegNo);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelIssuingState);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelIssuingAuthority);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxIssuingAuthority);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxExpiryDate);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelIssuingDate);
-            this.groupBoxAlphanumPers.Location = new System.Drawing.Point(3, 331);
-            this.groupBoxAlphanumPers.Name = "groupBoxAlphanumPers";
-            this.groupBoxAlphanumPers.Size = new System.Drawing.Size(494, 128);
-            this.groupBoxAlphanumPers.TabIndex = 3;
-            this.groupBoxAlphanumPers.TabStop = false;
-            this.groupBoxAlphanumPers.Text = "Podaci o dokumentu";
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxTypeOfOL);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelChipSerialNumber);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelTypeOfOL);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxChipSerialNumber);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelDocRegNo);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxIssuingState);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelExpiryDate);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxIssuingDate);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxDocRegNo);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelIssuingState);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelIssuingAuthority);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxIssuingAuthority);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxExpiryDate);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelIssuingDate);
+            this.groupBoxAlphanumDoc.Location = new System.Drawing.Point(3, 331);
+            this.groupBoxAlphanumDoc.Name = "groupBoxAlphanumDoc";
+            this.groupBoxAlphanumDoc.Size = new System.Drawing.Size(494, 128);
+            this.groupBoxAlphanumDoc.TabIndex = 3;
+            this.groupBoxAlphanumDoc.TabStop = false;
+            this.groupBoxAlphanumDoc.Text = "Podaci o dokumentu";
             // 
             // textBoxDateOfHealthCertificate
             // 
@@ -410,14 +410,14 @@ namespace Ralronex
             this.labelVerificationResult.Size = new System.Drawing.Size(163, 23);
             this.labelVerificationResult.TabIndex = 9;
             // 
-            // label1
+            // labelBlockSignatures
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(9, 474);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(121, 13);
-            this.label1.TabIndex = 10;
-            this.label1.Text = "Digitalni potpisi blokova:";
+            this.labelBlockSignatures.AutoSize = true;
+            this.labelBlockSignatures.Location = new System.Drawing.Point(9, 474);
+            this.labelBlockSignatures.Name = "labelBlockSignatures";
+            this.labelBlockSignatures.Size = new System.Drawing.Size(121, 13);
+            this.labelBlockSignatures.TabIndex = 10;
+            this.labelBlockSignatures.Text = "Digitalni potpisi blokova:";
             // 
             // OLDetails
             // 
@@ -429,16 +429,16 @@ namespace Ralronex
             this.Controls.Add(this.buttonAlphanumPersFxVerificationResult);
             this.Controls.Add(this.pictureBoxPhoto);
             this.Controls.Add(this.buttonResidenceVxVerificationResult);
-            this.Controls.Add(this.groupBoxAlphanumPers);
+            this.Controls.Add(this.groupBoxAlphanumDoc);
             this.Controls.Add(this.buttonWeaponDataVxVerificationResult);
             this.Controls.Add(this.labelDateOfHealthCertificate);
             this.Controls.Add(this.buttonPhotoVerificationResult);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelBlockSignatures);
             this.Controls.Add(this.textBoxDateOfHealthCertificate);
             this.Name = "OLDetails";
             this.Size = new System.Drawing.Size(500, 500);
-            this.groupBoxAlphanumPers.ResumeLayout(false);
-            this.groupBoxAlphanumPers.PerformLayout();
+            this.groupBoxAlphanumDoc.ResumeLayout(false);
+            this.groupBoxAlphanumDoc.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPhoto)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -464,7 +464,7 @@ namespace Ralronex
         internal System.Windows.Forms.TextBox textBoxIssuingDate;
         private System.Windows.Forms.Label labelIssuingState;
         internal System.Windows.Forms.TextBox textBoxIssuingState;
-        private SO.EllipsisGroupBox groupBoxAlphanumPers;
+        private SO.EllipsisGroupBox groupBoxAlphanumDoc;
         internal System.Windows.Forms.TextBox textBoxDateOfHealthCertificate;
         private System.Windows.Forms.Label labelDateOfHealthCertificate;
         internal System.Windows.Forms.PictureBox pictureBoxPhoto;
@@ -475,6 +475,6 @@ namespace Ralronex
         internal SharpButton buttonWeaponDataVxVerificationResult;
         internal SharpButton buttonPhotoVerificationResult;
         internal System.Windows.Forms.Label labelVerificationResult;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelBlockSignatures;
     }
 }

@@ -48,7 +48,7 @@ namespace Ralronex
             this.labelOwnersResidenceAddress = new System.Windows.Forms.Label();
             this.textBoxOwnersResidencePlace = new System.Windows.Forms.TextBox();
             this.textBoxOwnersResidenceAddress = new System.Windows.Forms.TextBox();
-            this.labelTypeOfOL = new System.Windows.Forms.Label();
+            this.labelTypeOfWL = new System.Windows.Forms.Label();
             this.textBoxTypeOfWL = new System.Windows.Forms.TextBox();
             this.labelDocRegNo = new System.Windows.Forms.Label();
             this.textBoxDocRegNo = new System.Windows.Forms.TextBox();
@@ -60,7 +60,7 @@ namespace Ralronex
             this.textBoxIssuingDate = new System.Windows.Forms.TextBox();
             this.labelIssuingState = new System.Windows.Forms.Label();
             this.textBoxIssuingState = new System.Windows.Forms.TextBox();
-            this.groupBoxAlphanumPers = new SO.EllipsisGroupBox();
+            this.groupBoxAlphanumDoc = new SO.EllipsisGroupBox();
             this.pictureBoxPhoto = new System.Windows.Forms.PictureBox();
             this.buttonPhotoVerificationResult = new Brilaren.Controls.SharpButton();
             this.buttonWeaponDataVxVerificationResult = new Brilaren.Controls.SharpButton();
@@ -68,10 +68,10 @@ namespace Ralronex
             this.buttonAlphanumPersFxVerificationResult = new Brilaren.Controls.SharpButton();
             this.buttonAlphanumDocVerificationResult = new Brilaren.Controls.SharpButton();
             this.labelVerificationResult = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelBlockSignatures = new System.Windows.Forms.Label();
             this.groupBoxOwnerFixed.SuspendLayout();
             this.groupBoxOwnersResidence.SuspendLayout();
-            this.groupBoxAlphanumPers.SuspendLayout();
+            this.groupBoxAlphanumDoc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPhoto)).BeginInit();
             this.SuspendLayout();
             // 
@@ -277,14 +277,14 @@ namespace Ralronex
             this.textBoxOwnersResidenceAddress.Size = new System.Drawing.Size(183, 20);
             this.textBoxOwnersResidenceAddress.TabIndex = 3;
             // 
-            // labelTypeOfOL
+            // labelTypeOfWL
             // 
-            this.labelTypeOfOL.AutoSize = true;
-            this.labelTypeOfOL.Location = new System.Drawing.Point(6, 22);
-            this.labelTypeOfOL.Name = "labelTypeOfOL";
-            this.labelTypeOfOL.Size = new System.Drawing.Size(90, 13);
-            this.labelTypeOfOL.TabIndex = 0;
-            this.labelTypeOfOL.Text = "Vrsta dokumenta:";
+            this.labelTypeOfWL.AutoSize = true;
+            this.labelTypeOfWL.Location = new System.Drawing.Point(6, 22);
+            this.labelTypeOfWL.Name = "labelTypeOfWL";
+            this.labelTypeOfWL.Size = new System.Drawing.Size(90, 13);
+            this.labelTypeOfWL.TabIndex = 0;
+            this.labelTypeOfWL.Text = "Vrsta dokumenta:";
             // 
             // textBoxTypeOfWL
             // 
@@ -399,30 +399,30 @@ namespace Ralronex
             this.textBoxIssuingState.Size = new System.Drawing.Size(93, 20);
             this.textBoxIssuingState.TabIndex = 13;
             // 
-            // groupBoxAlphanumPers
+            // groupBoxAlphanumDoc
             // 
-            this.groupBoxAlphanumPers.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.groupBoxAlphanumDoc.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxTypeOfWL);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelChipSerialNumber);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelTypeOfOL);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxChipSerialNumber);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelDocRegNo);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxIssuingState);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelExpiryDate);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxIssuingDate);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxDocRegNo);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelIssuingState);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelIssuingAuthority);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxIssuingAuthority);
-            this.groupBoxAlphanumPers.Controls.Add(this.textBoxExpiryDate);
-            this.groupBoxAlphanumPers.Controls.Add(this.labelIssuingDate);
-            this.groupBoxAlphanumPers.Location = new System.Drawing.Point(3, 331);
-            this.groupBoxAlphanumPers.Name = "groupBoxAlphanumPers";
-            this.groupBoxAlphanumPers.Size = new System.Drawing.Size(494, 126);
-            this.groupBoxAlphanumPers.TabIndex = 2;
-            this.groupBoxAlphanumPers.TabStop = false;
-            this.groupBoxAlphanumPers.Text = "Podaci o dokumentu";
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxTypeOfWL);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelChipSerialNumber);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelTypeOfWL);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxChipSerialNumber);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelDocRegNo);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxIssuingState);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelExpiryDate);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxIssuingDate);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxDocRegNo);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelIssuingState);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelIssuingAuthority);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxIssuingAuthority);
+            this.groupBoxAlphanumDoc.Controls.Add(this.textBoxExpiryDate);
+            this.groupBoxAlphanumDoc.Controls.Add(this.labelIssuingDate);
+            this.groupBoxAlphanumDoc.Location = new System.Drawing.Point(3, 331);
+            this.groupBoxAlphanumDoc.Name = "groupBoxAlphanumDoc";
+            this.groupBoxAlphanumDoc.Size = new System.Drawing.Size(494, 126);
+            this.groupBoxAlphanumDoc.TabIndex = 2;
+            this.groupBoxAlphanumDoc.TabStop = false;
+            this.groupBoxAlphanumDoc.Text = "Podaci o dokumentu";
             // 
             // pictureBoxPhoto
             // 
@@ -496,20 +496,20 @@ namespace Ralronex
             this.labelVerificationResult.Size = new System.Drawing.Size(163, 23);
             this.labelVerificationResult.TabIndex = 21;
             // 
-            // label1
+            // labelBlockSignatures
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(9, 474);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(121, 13);
-            this.label1.TabIndex = 22;
-            this.label1.Text = "Digitalni potpisi blokova:";
+            this.labelBlockSignatures.AutoSize = true;
+            this.labelBlockSignatures.Location = new System.Drawing.Point(9, 474);
+            this.labelBlockSignatures.Name = "labelBlockSignatures";
+            this.labelBlockSignatures.Size = new System.Drawing.Size(121, 13);
+            this.labelBlockSignatures.TabIndex = 22;
+            this.labelBlockSignatures.Text = "Digitalni potpisi blokova:";
             // 
             // WLDetails
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoSize = true;
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelBlockSignatures);
             this.Controls.Add(this.labelVerificationResult);
             this.Controls.Add(this.buttonAlphanumDocVerificationResult);
             this.Controls.Add(this.buttonAlphanumPersFxVerificationResult);
@@ -517,7 +517,7 @@ namespace Ralronex
             this.Controls.Add(this.buttonWeaponDataVxVerificationResult);
             this.Controls.Add(this.buttonPhotoVerificationResult);
             this.Controls.Add(this.pictureBoxPhoto);
-            this.Controls.Add(this.groupBoxAlphanumPers);
+            this.Controls.Add(this.groupBoxAlphanumDoc);
             this.Controls.Add(this.groupBoxOwnersResidence);
             this.Controls.Add(this.groupBoxOwnerFixed);
             this.Name = "WLDetails";
@@ -526,8 +526,8 @@ namespace Ralronex
             this.groupBoxOwnerFixed.PerformLayout();
             this.groupBoxOwnersResidence.ResumeLayout(false);
             this.groupBoxOwnersResidence.PerformLayout();
-            this.groupBoxAlphanumPers.ResumeLayout(false);
-            this.groupBoxAlphanumPers.PerformLayout();
+            this.groupBoxAlphanumDoc.ResumeLayout(false);
+            this.groupBoxAlphanumDoc.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPhoto)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -556,7 +556,7 @@ namespace Ralronex
         private Label labelOwnersResidenceAddress;
         internal TextBox textBoxOwnersResidencePlace;
         internal TextBox textBoxOwnersResidenceAddress;
-        private Label labelTypeOfOL;
+        private Label labelTypeOfWL;
         internal TextBox textBoxTypeOfWL;
         private Label labelDocRegNo;
         internal TextBox textBoxDocRegNo;
@@ -568,7 +568,7 @@ namespace Ralronex
         internal TextBox textBoxIssuingDate;
         private Label labelIssuingState;
         internal TextBox textBoxIssuingState;
-        private SO.EllipsisGroupBox groupBoxAlphanumPers;
+        private SO.EllipsisGroupBox groupBoxAlphanumDoc;
         internal PictureBox pictureBoxPhoto;
         /// <summary>
         /// Each block's result button starts with the Block_unknown image.
@@ -579,6 +579,6 @@ namespace Ralronex
         internal Brilaren.Controls.SharpButton buttonAlphanumPersFxVerificationResult;
         internal Brilaren.Controls.SharpButton buttonAlphanumDocVerificationResult;
         internal Label labelVerificationResult;
-        private Label label1;
+        private Label labelBlockSignatures;
     }
 }
