@@ -37,10 +37,10 @@ namespace Ralronex
             this.textBoxUsersLastName = new System.Windows.Forms.TextBox();
             this.groupBoxUsersResidence = new SO.EllipsisGroupBox();
             this.labelUsersResidencePlace = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.labelUsersResidenceAddress = new System.Windows.Forms.Label();
             this.textBoxUsersResidencePlace = new System.Windows.Forms.TextBox();
             this.textBoxUsersResidenceAddress = new System.Windows.Forms.TextBox();
-            this.groupBox1 = new SO.EllipsisGroupBox();
+            this.groupBoxOwners = new SO.EllipsisGroupBox();
             this.textBoxOwnersAddress = new System.Windows.Forms.TextBox();
             this.labelOwnersName = new System.Windows.Forms.Label();
             this.textBoxOwnersPlace = new System.Windows.Forms.TextBox();
@@ -51,7 +51,7 @@ namespace Ralronex
             this.labelOwnersPlace = new System.Windows.Forms.Label();
             this.groupBoxUserFixed.SuspendLayout();
             this.groupBoxUsersResidence.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxOwners.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupBoxUserFixed
@@ -139,7 +139,7 @@ namespace Ralronex
             this.groupBoxUsersResidence.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBoxUsersResidence.Controls.Add(this.labelUsersResidencePlace);
-            this.groupBoxUsersResidence.Controls.Add(this.label3);
+            this.groupBoxUsersResidence.Controls.Add(this.labelUsersResidenceAddress);
             this.groupBoxUsersResidence.Controls.Add(this.textBoxUsersResidencePlace);
             this.groupBoxUsersResidence.Controls.Add(this.textBoxUsersResidenceAddress);
             this.groupBoxUsersResidence.Location = new System.Drawing.Point(3, 217);
@@ -158,14 +158,14 @@ namespace Ralronex
             this.labelUsersResidencePlace.TabIndex = 0;
             this.labelUsersResidencePlace.Text = "Mesto:";
             // 
-            // label3
+            // labelUsersResidenceAddress
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(6, 43);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(43, 13);
-            this.label3.TabIndex = 2;
-            this.label3.Text = "Adresa:";
+            this.labelUsersResidenceAddress.AutoSize = true;
+            this.labelUsersResidenceAddress.Location = new System.Drawing.Point(6, 43);
+            this.labelUsersResidenceAddress.Name = "labelUsersResidenceAddress";
+            this.labelUsersResidenceAddress.Size = new System.Drawing.Size(43, 13);
+            this.labelUsersResidenceAddress.TabIndex = 2;
+            this.labelUsersResidenceAddress.Text = "Adresa:";
             // 
             // textBoxUsersResidencePlace
             // 
@@ -191,24 +191,24 @@ namespace Ralronex
             this.textBoxUsersResidenceAddress.Size = new System.Drawing.Size(183, 20);
             this.textBoxUsersResidenceAddress.TabIndex = 3;
             // 
-            // groupBox1
+            // groupBoxOwners
             // 
-            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.groupBoxOwners.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox1.Controls.Add(this.textBoxOwnersAddress);
-            this.groupBox1.Controls.Add(this.labelOwnersName);
-            this.groupBox1.Controls.Add(this.textBoxOwnersPlace);
-            this.groupBox1.Controls.Add(this.labelOwnersAddress);
-            this.groupBox1.Controls.Add(this.labelOwnersNumber);
-            this.groupBox1.Controls.Add(this.textBoxOwnersNumber);
-            this.groupBox1.Controls.Add(this.textBoxOwnersName);
-            this.groupBox1.Controls.Add(this.labelOwnersPlace);
-            this.groupBox1.Location = new System.Drawing.Point(3, 1);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(244, 115);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Podaci o vlasniku (pravno lice)";
+            this.groupBoxOwners.Controls.Add(this.textBoxOwnersAddress);
+            this.groupBoxOwners.Controls.Add(this.labelOwnersName);
+            this.groupBoxOwners.Controls.Add(this.textBoxOwnersPlace);
+            this.groupBoxOwners.Controls.Add(this.labelOwnersAddress);
+            this.groupBoxOwners.Controls.Add(this.labelOwnersNumber);
+            this.groupBoxOwners.Controls.Add(this.textBoxOwnersNumber);
+            this.groupBoxOwners.Controls.Add(this.textBoxOwnersName);
+            this.groupBoxOwners.Controls.Add(this.labelOwnersPlace);
+            this.groupBoxOwners.Location = new System.Drawing.Point(3, 1);
+            this.groupBoxOwners.Name = "groupBoxOwners";
+            this.groupBoxOwners.Size = new System.Drawing.Size(244, 115);
+            this.groupBoxOwners.TabIndex = 0;
+            this.groupBoxOwners.TabStop = false;
+            this.groupBoxOwners.Text = "Podaci o vlasniku (pravno lice)";
             // 
             // textBoxOwnersAddress
             // 
@@ -298,7 +298,7 @@ namespace Ralronex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBoxOwners);
             this.Controls.Add(this.groupBoxUserFixed);
             this.Controls.Add(this.groupBoxUsersResidence);
             this.Name = "CombinedPersonsData";
@@ -307,8 +307,8 @@ namespace Ralronex
             this.groupBoxUserFixed.PerformLayout();
             this.groupBoxUsersResidence.ResumeLayout(false);
             this.groupBoxUsersResidence.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.groupBoxOwners.ResumeLayout(false);
+            this.groupBoxOwners.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -324,10 +324,10 @@ namespace Ralronex
         internal System.Windows.Forms.TextBox textBoxUsersLastName;
         private SO.EllipsisGroupBox groupBoxUsersResidence;
         private System.Windows.Forms.Label labelUsersResidencePlace;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label labelUsersResidenceAddress;
         internal System.Windows.Forms.TextBox textBoxUsersResidencePlace;
         internal System.Windows.Forms.TextBox textBoxUsersResidenceAddress;
-        private SO.EllipsisGroupBox groupBox1;
+        private SO.EllipsisGroupBox groupBoxOwners;
         internal System.Windows.Forms.TextBox textBoxOwnersAddress;
         private System.Windows.Forms.Label labelOwnersName;
         internal System.Windows.Forms.TextBox textBoxOwnersPlace;

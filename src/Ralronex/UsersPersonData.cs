@@ -39,7 +39,7 @@ namespace Ralronex
             this.labelResidenceAddress = new System.Windows.Forms.Label();
             this.textBoxResidencePlace = new System.Windows.Forms.TextBox();
             this.textBoxResidenceAddress = new System.Windows.Forms.TextBox();
-            this.groupBoxOwnerFixed = new SO.EllipsisGroupBox();
+            this.groupBoxUserFixed = new SO.EllipsisGroupBox();
             this.labelFirstName = new System.Windows.Forms.Label();
             this.textBoxDateOfBirth = new System.Windows.Forms.TextBox();
             this.labelLastName = new System.Windows.Forms.Label();
@@ -51,7 +51,7 @@ namespace Ralronex
             this.textBoxLastName = new System.Windows.Forms.TextBox();
             this.labelBirthData = new System.Windows.Forms.Label();
             this.groupBoxResidence.SuspendLayout();
-            this.groupBoxOwnerFixed.SuspendLayout();
+            this.groupBoxUserFixed.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupBoxResidence
@@ -111,26 +111,26 @@ namespace Ralronex
             this.textBoxResidenceAddress.Size = new System.Drawing.Size(185, 20);
             this.textBoxResidenceAddress.TabIndex = 3;            
             // 
-            // groupBoxOwnerFixed
+            // groupBoxUserFixed
             // 
-            this.groupBoxOwnerFixed.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.groupBoxUserFixed.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBoxOwnerFixed.Controls.Add(this.labelFirstName);
-            this.groupBoxOwnerFixed.Controls.Add(this.textBoxDateOfBirth);            
-            this.groupBoxOwnerFixed.Controls.Add(this.labelLastName);
-            this.groupBoxOwnerFixed.Controls.Add(this.textBoxBirthData);
-            this.groupBoxOwnerFixed.Controls.Add(this.textBoxFirstName);            
-            this.groupBoxOwnerFixed.Controls.Add(this.labelDateOfBirth);
-            this.groupBoxOwnerFixed.Controls.Add(this.labelPersonalNumber);
-            this.groupBoxOwnerFixed.Controls.Add(this.textBoxPersonalNumber);
-            this.groupBoxOwnerFixed.Controls.Add(this.textBoxLastName);
-            this.groupBoxOwnerFixed.Controls.Add(this.labelBirthData);            
-            this.groupBoxOwnerFixed.Location = new System.Drawing.Point(3, 3);
-            this.groupBoxOwnerFixed.Name = "groupBoxOwnerFixed";
-            this.groupBoxOwnerFixed.Size = new System.Drawing.Size(246, 150);
-            this.groupBoxOwnerFixed.TabIndex = 0;
-            this.groupBoxOwnerFixed.TabStop = false;
-            this.groupBoxOwnerFixed.Text = "Osnovni podaci korisnika";            
+            this.groupBoxUserFixed.Controls.Add(this.labelFirstName);
+            this.groupBoxUserFixed.Controls.Add(this.textBoxDateOfBirth);            
+            this.groupBoxUserFixed.Controls.Add(this.labelLastName);
+            this.groupBoxUserFixed.Controls.Add(this.textBoxBirthData);
+            this.groupBoxUserFixed.Controls.Add(this.textBoxFirstName);            
+            this.groupBoxUserFixed.Controls.Add(this.labelDateOfBirth);
+            this.groupBoxUserFixed.Controls.Add(this.labelPersonalNumber);
+            this.groupBoxUserFixed.Controls.Add(this.textBoxPersonalNumber);
+            this.groupBoxUserFixed.Controls.Add(this.textBoxLastName);
+            this.groupBoxUserFixed.Controls.Add(this.labelBirthData);            
+            this.groupBoxUserFixed.Location = new System.Drawing.Point(3, 3);
+            this.groupBoxUserFixed.Name = "groupBoxUserFixed";
+            this.groupBoxUserFixed.Size = new System.Drawing.Size(246, 150);
+            this.groupBoxUserFixed.TabIndex = 0;
+            this.groupBoxUserFixed.TabStop = false;
+            this.groupBoxUserFixed.Text = "Osnovni podaci korisnika";            
             // 
             // labelFirstName
             // 
@@ -242,13 +242,13 @@ namespace Ralronex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.groupBoxResidence);
-            this.Controls.Add(this.groupBoxOwnerFixed);
+            this.Controls.Add(this.groupBoxUserFixed);
             this.Name = "UsersPersonData";
             this.Size = new System.Drawing.Size(252, 234);
             this.groupBoxResidence.ResumeLayout(false);
             this.groupBoxResidence.PerformLayout();
-            this.groupBoxOwnerFixed.ResumeLayout(false);
-            this.groupBoxOwnerFixed.PerformLayout();
+            this.groupBoxUserFixed.ResumeLayout(false);
+            this.groupBoxUserFixed.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -266,7 +266,7 @@ namespace Ralronex
         internal System.Windows.Forms.TextBox textBoxResidencePlace;
         internal System.Windows.Forms.TextBox textBoxResidenceAddress;
         
-        private SO.EllipsisGroupBox groupBoxOwnerFixed;
+        private SO.EllipsisGroupBox groupBoxUserFixed;
         private System.Windows.Forms.Label labelFirstName;
         internal System.Windows.Forms.TextBox textBoxDateOfBirth;
         private System.Windows.Forms.Label labelLastName;
