@@ -64,11 +64,11 @@ namespace Ralronex
 
             if (isOLDocument)
             {
-                PrntDoc.PrintPages += new PrintPagesEventHandler(streamPrinter_PrintDocOL);
+                PrntDoc.PrintPages += new PrintPagesEventHandler(PrntDoc_PrintPagesOL);
             }
             else
             {
-                PrntDoc.PrintPages += new PrintPagesEventHandler(streamPrinter_PrintDocWL);
+                PrntDoc.PrintPages += new PrintPagesEventHandler(PrntDoc_PrintPagesWL);
             }
 
             PrntDoc.Print();
@@ -77,7 +77,7 @@ namespace Ralronex
         private void PrintOL()
         {
             CurrentPrintBounds = ev.MarginBounds;
-            PrintFooter("ORUŽNI LIST");
+            PrintPageHeader("ORUŽNI LIST");
             PrintBasicData();
             PrintWeaponData();
         }
@@ -85,7 +85,7 @@ namespace Ralronex
         private void PrintWL()
         {
             CurrentPrintBounds = ev.MarginBounds;
-            PrintFooter("DOZVOLA ZA NOŠENJE ORUŽJA");
+            PrintPageHeader("DOZVOLA ZA NOŠENJE ORUŽJA");
             PrintBasicData();            
             PrintWeaponCarriageData();
         }
@@ -94,18 +94,18 @@ namespace Ralronex
         /// Writes the title on the left and the print date on the right, both along the top edge,
         /// then draws a rule under them. The space left for drawing starts below the rule.
         /// </summary>
-        private void PrintFooter(string text)
+        private void PrintPageHeader(string text)
         {
-            using (Font font1 = new Font("Arial", 14))
+            using (Font titleFont = new Font("Arial", 14))
             {
                 ev.Graphics.DrawString(text,
-                    font1, Brushes.Black, CurrentPrintBounds);
-                StringFormat stringFormat3 = new StringFormat() { Alignment = StringAlignment.Far };
+                    titleFont, Brushes.Black, CurrentPrintBounds);
+                StringFormat farAlignment = new StringFormat() { Alignment = StringAlignment.Far };
                 ev.Graphics.DrawString(String.Format("Štampano: {0:dd.MM.yyyy.}", DateTime.Now),
-                    font1, Brushes.Black, CurrentPrintBounds, stringFormat3);
+                    titleFont, Brushes.Black, CurrentPrintBounds, farAlignment);
                 // A negative y in Prepend moves the top edge down and shortens the rectangle by
                 // the same amount.
-                Prepend(ref CurrentPrintBounds, 0, -(int)Math.Ceiling(ev.Graphics.MeasureString(text, font1).Height));
+                Prepend(ref CurrentPrintBounds, 0, -(int)Math.Ceiling(ev.Graphics.MeasureString(text, titleFont).Height));
                 ev.Graphics.DrawLine(Pens.Black, CurrentPrintBounds.Left, CurrentPrintBounds.Top, CurrentPrintBounds.Right, CurrentPrintBounds.Top);
                 Prepend(ref CurrentPrintBounds, 0, -10);
             }
@@ -362,7 +362,7 @@ namespace Ralronex
             int weaponSerialNo = 1;
             foreach (AllData.Rest.WeaponDetails weapon in AllData.rest.olwd)
             {
-                List<string> cellTexts1 = new List<string>
+                List<string> weaponCellTexts = new List<string>
                 {
                     ";col-widths:*;header",
                     String.Format("Oružje #{0}", weaponSerialNo),
@@ -383,11 +383,11 @@ namespace Ralronex
                 };
                 weaponSerialNo++;
 
-                PresetY(ref CurrentPrintBounds, DrawTable(cellTexts1, CurrentPrintBounds));
+                PresetY(ref CurrentPrintBounds, DrawTable(weaponCellTexts, CurrentPrintBounds));
 
                 if (weapon.GunBarrelsList.Count > 0)
                 {
-                    List<string> cellTexts2 = new List<string>
+                    List<string> barrelCellTexts = new List<string>
                     {
                         ";col-widths:*;header", "Kalibri oružja",
                         ";col-widths:300,*;header:more",
@@ -396,16 +396,16 @@ namespace Ralronex
 
                     foreach (AllData.Rest.WeaponDetails.GunBarrels barrel in weapon.GunBarrelsList)
                     {
-                        cellTexts2.Add(barrel.Caliber);
-                        cellTexts2.Add(barrel.FactoryNumber);
+                        barrelCellTexts.Add(barrel.Caliber);
+                        barrelCellTexts.Add(barrel.FactoryNumber);
                     }
 
-                    PresetY(ref CurrentPrintBounds, DrawTable(cellTexts2, CurrentPrintBounds));
+                    PresetY(ref CurrentPrintBounds, DrawTable(barrelCellTexts, CurrentPrintBounds));
                 }
 
                 if (weapon.SparePartsList.Count > 0)
                 {
-                    List<string> cellTexts2 = new List<string>
+                    List<string> sparePartCellTexts = new List<string>
                     {
                         ";col-widths:*;header", "Rezervni delovi oružja",
                         ";col-widths:125,145,125,*;header:more",
@@ -414,13 +414,13 @@ namespace Ralronex
 
                     foreach (AllData.Rest.WeaponDetails.SpareParts part in weapon.SparePartsList)
                     {
-                        cellTexts2.Add(part.Name);
-                        cellTexts2.Add(part.Make);
-                        cellTexts2.Add(part.Caliber);
-                        cellTexts2.Add(part.FactoryNumber);
+                        sparePartCellTexts.Add(part.Name);
+                        sparePartCellTexts.Add(part.Make);
+                        sparePartCellTexts.Add(part.Caliber);
+                        sparePartCellTexts.Add(part.FactoryNumber);
                     }
 
-                    PresetY(ref CurrentPrintBounds, DrawTable(cellTexts2, CurrentPrintBounds));
+                    PresetY(ref CurrentPrintBounds, DrawTable(sparePartCellTexts, CurrentPrintBounds));
                 }
 
                 Prepend(ref CurrentPrintBounds, 0, -Margin);
@@ -430,12 +430,12 @@ namespace Ralronex
         /// <summary>
         /// This is the height of the tallest cell, not a sum. The bounds must not be empty.
         /// </summary>
-        private int TotalHeight(List<Rectangle> bounds)
+        private int MaxHeight(List<Rectangle> bounds)
         {
             return bounds.Max(x => x.Height);
         }
 
-        private int TotalBottom(List<Rectangle> bounds)
+        private int MaxBottom(List<Rectangle> bounds)
         {
             return bounds.Max(x => x.Y + x.Height);
         }
@@ -481,8 +481,8 @@ namespace Ralronex
             using (Font cellFont = new Font("Arial", 10))
             for (int i = 0; i < cellTexts.Count; i++)
             {
-                string fenceText = cellTexts[i];
-                if (!String.IsNullOrEmpty(fenceText) && fenceText[0] == ';')
+                string entry = cellTexts[i];
+                if (!String.IsNullOrEmpty(entry) && entry[0] == ';')
                 {
                     // Commands may only come between rows. A command part way through a row would
                     // change the columns under cells that are already placed.
@@ -491,7 +491,7 @@ namespace Ralronex
                         throw new ArgumentException(); // command at invalid position
                     }
 
-                    string[] commands = fenceText.Split(commandSeparator, StringSplitOptions.RemoveEmptyEntries);
+                    string[] commands = entry.Split(commandSeparator, StringSplitOptions.RemoveEmptyEntries);
                     foreach(string command in commands)
                     {
                         string[] components = command.Split(componentSeparator, StringSplitOptions.RemoveEmptyEntries);
@@ -615,26 +615,26 @@ namespace Ralronex
                 }
                 else
                 {
-                    cellText.Add(fenceText);
+                    cellText.Add(entry);
                     // A dash column must not be the first column, since it takes its width from
                     // the column to its left. Its bounds end where the previous column ends, and
                     // the previous column is then shrunk and measured again.
                     if (headerRowColumn == dashColumn)
                     {
                         // The dash column is as wide as its text and takes that width from the previous column.
-                        Size sizeOfCurrent = Size.Ceiling(g.MeasureString(fenceText, cellFont));
+                        Size sizeOfCurrent = Size.Ceiling(g.MeasureString(entry, cellFont));
 
                         cellBounds.Add(new Rectangle(tableBounds.X + columnWidths.Take(headerRowColumn).Sum() - sizeOfCurrent.Width - CellTextMargin * 2, line, sizeOfCurrent.Width + CellTextMargin * 2, sizeOfCurrent.Height + CellTextMargin * 2));
 
                         int previousWidth = columnWidths[headerRowColumn - 1] - sizeOfCurrent.Width - CellTextMargin * 2;
-                        SizeF sizeOfPrevioust = g.MeasureString(cellTexts[i - 1], cellFont, previousWidth - CellTextMargin * 2, sf);
-                        int height = (int)Math.Ceiling(sizeOfPrevioust.Height) + CellTextMargin * 2;
+                        SizeF sizeOfPrevious = g.MeasureString(cellTexts[i - 1], cellFont, previousWidth - CellTextMargin * 2, sf);
+                        int height = (int)Math.Ceiling(sizeOfPrevious.Height) + CellTextMargin * 2;
                         Rectangle previousBounds = cellBounds[headerRowColumn - 1];
                         cellBounds[headerRowColumn - 1] = new Rectangle(previousBounds.X, previousBounds.Y, previousWidth, height);
                     }
                     else
                     {
-                        int extendedHeight = (int)Math.Ceiling(g.MeasureString(fenceText, cellFont, columnWidths[headerRowColumn] - CellTextMargin * 2, sf).Height);
+                        int extendedHeight = (int)Math.Ceiling(g.MeasureString(entry, cellFont, columnWidths[headerRowColumn] - CellTextMargin * 2, sf).Height);
                         Rectangle currentBounds = new Rectangle(tableBounds.X + columnWidths.Take(headerRowColumn).Sum(),
                             line, columnWidths[headerRowColumn], extendedHeight + CellTextMargin * 2);
                         cellBounds.Add(currentBounds);
@@ -647,18 +647,16 @@ namespace Ralronex
                     // one is being collected or drawn in front of it.
                     if (headerRowColumn == columnWidths.Count)
                     {
-                        int lineAdjustment;
-                        lineAdjustment = TotalHeight(cellBounds);
-                        int allHeaderCellsBounds = headerState != HeaderState.None && headerCellsBounds != null && headerCellsBounds.Count > 0 ? TotalHeight(headerCellsBounds) : 0;
-                        List<Rectangle> fenceBounds = cellBounds.Select(x => new Rectangle(x.X, line + allHeaderCellsBounds, x.Width, lineAdjustment)).ToList(); // relocate cells by the height of previous headers
-                        cellBounds = fenceBounds;
+                        int rowHeight = MaxHeight(cellBounds);
+                        int headerHeight = headerState != HeaderState.None && headerCellsBounds != null && headerCellsBounds.Count > 0 ? MaxHeight(headerCellsBounds) : 0;
+                        cellBounds = cellBounds.Select(x => new Rectangle(x.X, line + headerHeight, x.Width, rowHeight)).ToList(); // relocate cells by the height of previous headers
                         // A header row is only collected here and not drawn. A "Definition" header
                         // is then drawn in front of the next data row, while a "NextPage" header
                         // waits until a page break.
                         if (headerState == HeaderState.Definition || headerState == HeaderState.NextPage)
                         {
                             headerState = headerState == HeaderState.Definition ? HeaderState.Draw : HeaderState.None;
-                            headerCellsBounds.AddRange(fenceBounds);
+                            headerCellsBounds.AddRange(cellBounds);
                             headerCellTexts.AddRange(cellText);
                             headerRowColumn = 0;
                             cellBounds = new List<Rectangle>();
@@ -668,7 +666,7 @@ namespace Ralronex
                         
                         // The row is checked together with any header that still has to be drawn
                         // in front of it, so a header never sits alone at the bottom of a page.
-                        if (TotalBottom(cellBounds) + (headerState == HeaderState.Draw ? TotalHeight(headerCellsBounds) : 0) > ev.MarginBounds.Bottom)                      
+                        if (MaxBottom(cellBounds) + (headerState == HeaderState.Draw ? MaxHeight(headerCellsBounds) : 0) > ev.MarginBounds.Bottom)                      
                         {
                             // Drawing continues on a new page, and the rest of the table starts at
                             // the top margin. Any stored header, whether "nextpage" or a normal
@@ -729,14 +727,14 @@ namespace Ralronex
         /// The print-page handler calls the layout once. The layout asks PrntDoc for any further
         /// pages itself, so it does not use HasMorePages.
         /// </summary>
-        private void streamPrinter_PrintDocOL(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        private void PrntDoc_PrintPagesOL(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Thread.CurrentThread.Name = "PrintDocOL";
             ev = e;
             PrintOL();
         }
 
-        private void streamPrinter_PrintDocWL(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        private void PrntDoc_PrintPagesWL(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Thread.CurrentThread.Name = "PrintDocWL";
             ev = e;
