@@ -7,27 +7,27 @@ namespace GalraVel
 	{
 		object SavedSender;
 		PrintPageEventArgs SavedE;
-		Thread T;
-		EventWaitHandle W1;//<=> Collect NextPage triggered
-		EventWaitHandle W2;//<=> Yield PrintPage triggered
+		Thread RoutineThread;
+		EventWaitHandle PageDone;//<=> Collect NextPage triggered
+		EventWaitHandle PageReady;//<=> Yield PrintPage triggered
 		public event PrintPagesEventHandler PrintPages;
 		private void PrntDoc_BeginPrint(object sender,PrintEventArgs e)
 		{
-			T=new Thread(new ThreadStart(RaisePPE));
-			W1=new EventWaitHandle(false,EventResetMode.AutoReset);
-			W2=new EventWaitHandle(false,EventResetMode.AutoReset);
+			RoutineThread=new Thread(new ThreadStart(RaisePrintPages));
+			PageDone=new EventWaitHandle(false,EventResetMode.AutoReset);
+			PageReady=new EventWaitHandle(false,EventResetMode.AutoReset);
 		}
 		private void PrntDoc_EndPrint(object sender,PrintEventArgs e)
 		{
 			// A cancelled job leaves the page routine waiting in NextPage for a page that never
 			// comes; its thread is ended before the wait handles are closed.
-			if (T.IsAlive)
+			if (RoutineThread.IsAlive)
 			{
-				T.Abort();
-				T.Join();
+				RoutineThread.Abort();
+				RoutineThread.Join();
 			}
-			W1.Close();
-			W2.Close();
+			PageDone.Close();
+			PageReady.Close();
 		}
 		private void PrntDoc_PrintPage(object sender,PrintPageEventArgs e)
 		{
@@ -35,29 +35,29 @@ namespace GalraVel
 			SavedE=e;
 			// Signals the page routine thread that a new page's arguments are in SavedE; the first
 			// page starts the thread instead.
-			W2.Set();
-			if (!T.IsAlive)
+			PageReady.Set();
+			if (!RoutineThread.IsAlive)
 			{
-				W2.Reset();
-				T.Start();
+				PageReady.Reset();
+				RoutineThread.Start();
 			}
 			// Blocks the print loop until the routine asks for the next page or returns.
-			W1.WaitOne();
+			PageDone.WaitOne();
 			e=SavedE;
 		}
 		public PrintPageEventArgs NextPage()
 		{
 			// Asks for another page, then waits until the print loop supplies fresh arguments.
 			SavedE.HasMorePages=true;
-			W1.Set();
-			W2.WaitOne();
+			PageDone.Set();
+			PageReady.WaitOne();
 			return SavedE;
 		}
-		private void RaisePPE()
+		private void RaisePrintPages()
 		{
 			if (PrintPages!=null)PrintPages(SavedSender,SavedE);
 			// Releases the last PrintPage wait; HasMorePages is left unset here, so printing ends.
-			W1.Set();
+			PageDone.Set();
 		}
 		public PrntDoc()
 		{
