@@ -49,13 +49,13 @@ namespace Ralronex
             InitializeComponent();
             // Taken right after InitializeComponent, while the designer's 125 of 310 still
             // applies: 125/310 ≈ 0.403.
-            OriginalSplitterDistance = (double)this.splitContainerLists.SplitterDistance / (double)this.splitContainerLists.Height;
+            OriginalSplitterDistance = (double)this.splitContainerLists.SplitterDistance / this.splitContainerLists.Height;
         }
 
         private void splitContainerLists_DoubleClick(Object sender, EventArgs e)
         {
             // The int cast truncates. At a height of 400, 0.403 × 400 ≈ 161.3 gives 161.
-            this.splitContainerLists.SplitterDistance = (int)(this.OriginalSplitterDistance * (double)this.splitContainerLists.Height);
+            this.splitContainerLists.SplitterDistance = (int)(this.OriginalSplitterDistance * this.splitContainerLists.Height);
         }
 
         #region Component Designer generated code
