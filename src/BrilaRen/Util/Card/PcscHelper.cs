@@ -21,25 +21,25 @@ namespace BrilaRen.Util.Card
 			// pointer, to determine the number of bytes needed.
 			string[] result = null;
 			uint bytes=0;
-			IntPtr mszReadables = IntPtr.Zero; // this is where MarshalAs saves the LPTStr, which points to a null-terminated string.
+			IntPtr mszReaders = IntPtr.Zero; // this is where MarshalAs saves the LPTStr, which points to a null-terminated string.
 			// First call with a null buffer only reports the required size in characters.
-			int listResult = PCSC.SCardListReaders(pcscContext, null, mszReadables, out bytes);
+			int listResult = PCSC.SCardListReaders(pcscContext, null, mszReaders, out bytes);
 			if (listResult == 0)
 			{
 				// allocate memory for the buffer
-				mszReadables = Marshal.AllocHGlobal((int) bytes); // the Interop.SCardListReaders gets the LPSTR from this for me.
+				mszReaders = Marshal.AllocHGlobal((int) bytes); // the Interop.SCardListReaders gets the LPSTR from this for me.
 				// this time get the reader names
-				listResult = PCSC.SCardListReaders(pcscContext, null, mszReadables, out bytes);
+				listResult = PCSC.SCardListReaders(pcscContext, null, mszReaders, out bytes);
 				if (listResult == 0)
 				{
-					char[] readers = new char[bytes]; // the array which contains the LPTStr found at mszReadables pointer.
+					char[] readers = new char[bytes]; // the array which contains the LPTStr found at mszReaders pointer.
 					int countSTR = 0;
 					// this code is a bit awkward because of processing of the buffer.
 					for(int start=0;start<bytes;start++)
 					{
 						// Each byte is widened to one char, which assumes one byte per character
 						// in the returned list.
-						readers[start] = (char) Marshal.ReadByte(mszReadables, start);
+						readers[start] = (char) Marshal.ReadByte(mszReaders, start);
 						if(readers[start]==0)
 							countSTR++;
 					}
@@ -69,7 +69,7 @@ namespace BrilaRen.Util.Card
 						}
 					}
 				}
-				Marshal.FreeHGlobal(mszReadables);
+				Marshal.FreeHGlobal(mszReaders);
 			}
 			PCSC.SCardReleaseContext(pcscContext);
 			// Null when listing fails or no readers are found.
