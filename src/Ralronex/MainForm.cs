@@ -460,16 +460,16 @@ namespace Ralronex
         /// Catches per block, so one failing verification still lets the remaining blocks be
         /// checked and reported.
         /// </summary>
-        private void ReportVerificationResults(BlockId blockType, Func<Array> verify)
+        private void ReportVerificationResults(BlockId blockId, Func<Array> verify)
         {
             try
             {
                 var documentSignerCertificate = verify();
-                splitContainerMain.Invoke(new UpdateVerificationSuccessHandler(UpdateVerificationSuccessDetails), blockType, documentSignerCertificate);
+                splitContainerMain.Invoke(new UpdateVerificationSuccessHandler(UpdateVerificationSuccessDetails), blockId, documentSignerCertificate);
             }
             catch (Exception ex)
             {
-                splitContainerMain.Invoke(new UpdateVerificationErrorHandler(UpdateVerificationErrorDetails), blockType, ex);
+                splitContainerMain.Invoke(new UpdateVerificationErrorHandler(UpdateVerificationErrorDetails), blockId, ex);
             }
         }
 
